@@ -1,0 +1,32 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace ChemDrawControl22
+{
+    /// <summary>
+    /// Item is the default member, so properties can be indexed directly and walked with foreach.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(((TypeLibTypeFlags)((TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual) 
+        | TypeLibTypeFlags.FDispatchable)))]
+    [DefaultMember("Item")]
+    [Guid("2214F33B-47B7-4CD8-AC4D-1906F3719D70")]
+    public interface IChemDrawSGProperties : IEnumerable
+    {
+        /// <summary>
+        /// Dispatch ID -4 is the standard enumerator slot; the custom marshaler turns IEnumVARIANT
+        /// into a .NET IEnumerator.
+        /// </summary>
+        [DispId(-4)]
+        [TypeLibFunc((TypeLibFuncFlags.FRestricted))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
+            "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        SGProperty Item([In] int index);
+    }
+}

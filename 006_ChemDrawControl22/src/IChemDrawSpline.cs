@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ChemDrawControl22
+{
+    /// <summary>
+    /// Redeclared members keep the dispatch IDs of IChemDrawObject; point access is added on top.
+    /// </summary>
+    [ComImport]
+    [Guid("380714EE-CEC4-43C7-9D98-1CA296E19AD3")]
+    [TypeLibType(((TypeLibTypeFlags)((TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual) 
+        | TypeLibTypeFlags.FDispatchable)))]
+    public interface IChemDrawSpline : IChemDrawObject
+    {
+        [DispId(19)]
+        new void Delete();
+        [DispId(23)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        new IChemDrawObjectTag GetObjectTag([In, MarshalAs(UnmanagedType.BStr)] string name);
+        [DispId(24)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        new IChemDrawObjectTag MakeObjectTag([In, MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        /// <summary>
+        /// GetPoint and SetPoint take the same integer index into the spline's points.
+        /// </summary>
+        [DispId(102)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Point GetPoint([In] int index);
+        [DispId(103)]
+        void SetPoint([In] int index, [In, MarshalAs(UnmanagedType.Interface)] Point newVal);
+    }
+}

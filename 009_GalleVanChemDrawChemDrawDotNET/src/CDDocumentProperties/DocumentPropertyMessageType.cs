@@ -1,0 +1,14 @@
+namespace GalleVan.ChemDraw.ChemDrawDotNET.CDDocumentProperties
+{
+    public enum DocumentPropertyMessageType
+    {
+        NoMessage,
+        NameEmptyMessage,
+        TypeViolationMessage,
+        RequiredRuleViolationMessage,
+        RecommendedRuleViolationMessage,
+        GenericSaveErrorMessage,
+        DuplicatePropertyNameMessage,
+        MaxSupportedProperties,
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalleVan.ChemDraw.ChemDrawDotNET.CDDocumentProperties
+{
+    public enum DocumentPropertyRule
+    {
+        Optional,
+        Recommended,
+        Required
+    }
+}

@@ -1,0 +1,13 @@
+namespace GalleVan.ChemDraw.ChemDrawDotNET.CDDocumentProperties
+{
+    public enum DocumentPropertyValidationResult
+    {
+        ValidationOK,
+        TypeValidationFailed,
+        RequiredRuleValidationFailed,
+        RecommendedRuleValidationFailed,
+        NoValidation,
+        EmptyNameValidationFailed,
+        DuplicateNameValidationFailed
+    }
+}

@@ -1,0 +1,4 @@
+namespace GalleVan.ChemDraw.ChemDrawDotNET.Retrosynthesis
+{
+    public delegate string ReactionDisplayDataHandler(string strData);
+}

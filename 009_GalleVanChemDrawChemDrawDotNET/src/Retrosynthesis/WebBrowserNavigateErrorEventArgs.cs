@@ -1,0 +1,4 @@
+namespace GalleVan.ChemDraw.ChemDrawDotNET.Retrosynthesis
+{
+    public delegate void WebBrowserNavigateErrorEventHandler(object sender, WebBrowserNavigateErrorEventArgs e);
+}
