@@ -141,6 +141,12 @@ namespace Upgrader
                 char c = str[tmpIndex];
                 if (c >= 'A' && c <= 'Z' || c >= 'a' && c <= 'z' || c >= '0' && c <= '9' || c == '_')
                 {
+                    // A name that starts the line begins at column 0.
+                    if (tmpIndex == 0)
+                    {
+                        tmpIndex = -1;
+                        bMethodCheck = true;
+                    }
                     continue;
                 }
                 else
@@ -149,7 +155,6 @@ namespace Upgrader
                     break;
                 }
             }
-            // A name that reaches the start of the line is not counted as a call and yields zero.
             if (bMethodCheck)
             {
                 // The name is the identifier run ending just before '('; it may be empty, e.g. for
