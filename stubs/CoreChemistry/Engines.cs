@@ -1,0 +1,153 @@
+// Stand-in for the suite's chemistry engines CChemPropStd, CLogP and CMolNet (outside COM
+// engines that cannot be had), with the members the drivers call. Each computes from the
+// structure passed to InitMol, through Open Babel where it computes the value; a value that
+// neither gives throws a NotSupportedException that says so.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace LanveTec.EvneRex
+{
+	public interface CChemPropStd
+	{
+		void InitMol(string structure);
+		double ConnollyProbeRadius { get; set; }
+		double ConnollyAccessibleArea { get; }
+		double ConnollyMolecularArea { get; }
+		double ConnollySolventExcludedVolume { get; }
+		double ExactMass { get; }
+		double Mass { get; }
+		double MolWeight { get; }
+		string MolFormula { get; }
+		string MolFormulaHTML { get; }
+		string ElementalAnalysis { get; }
+		string MOverZ { get; }
+		int FormalCharge { get; }
+		double Ovality { get; }
+		string PrincipalMoment { get; }
+		int NumHBondDonors { get; }
+		int NumHBondAcceptors { get; }
+	}
+
+	public class CChemPropStdClass : CChemPropStd
+	{
+		private Structure mol;
+
+		public void InitMol(string structure)
+		{
+			mol = new Structure(structure);
+		}
+
+		public double ConnollyProbeRadius { get; set; } = 1.4;
+		public double ConnollyAccessibleArea { get { throw Structure.NotAvailable("The Connolly accessible area"); } }
+		public double ConnollyMolecularArea { get { throw Structure.NotAvailable("The Connolly molecular area"); } }
+		public double ConnollySolventExcludedVolume { get { throw Structure.NotAvailable("The Connolly solvent excluded volume"); } }
+
+		public double ExactMass
+		{
+			get
+			{
+				Match m = Regex.Match(OpenBabel.Run("mol", mol.ToMolfile(), "-oreport"), @"EXACT MASS:\s*(\S+)");
+				return double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture);
+			}
+		}
+
+		/// <summary>The molecule's average mass, as Mol Weight.</summary>
+		public double Mass { get { return MolWeight; } }
+		public double MolWeight { get { return mol.Number("MW"); } }
+		public string MolFormula { get { return mol.Descriptor("formula"); } }
+		public string MolFormulaHTML { get { return Regex.Replace(MolFormula, @"\d+", "<sub>$0</sub>"); } }
+
+		/// <summary>Mass percent of each element, e.g. "C, 52.14; H, 13.13; O, 34.73".</summary>
+		public string ElementalAnalysis
+		{
+			get
+			{
+				MatchCollection parts = Regex.Matches(MolFormula, @"([A-Z][a-z]?)(\d*)");
+				string[] masses = OpenBabel.Run("smi", string.Join("\n", parts.Cast<Match>().Select(p => "[" + p.Groups[1].Value + "]")) + "\n", "-otxt --append MW")
+					.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+				double total = MolWeight;
+				List<string> analysis = new List<string>();
+				for (int i = 0; i < parts.Count; i++)
+				{
+					int count = parts[i].Groups[2].Length == 0 ? 1 : int.Parse(parts[i].Groups[2].Value, CultureInfo.InvariantCulture);
+					double percent = 100.0 * count * double.Parse(masses[i], CultureInfo.InvariantCulture) / total;
+					analysis.Add(parts[i].Groups[1].Value + ", " + percent.ToString("0.00", CultureInfo.InvariantCulture));
+				}
+				return string.Join("; ", analysis);
+			}
+		}
+
+		public string MOverZ { get { throw Structure.NotAvailable("The m/z isotope pattern"); } }
+		public int FormalCharge { get { return mol.Charges.Sum(); } }
+		public double Ovality { get { throw Structure.NotAvailable("Ovality"); } }
+		public string PrincipalMoment { get { throw Structure.NotAvailable("The principal moment"); } }
+		public int NumHBondDonors { get { return (int)mol.Number("HBD"); } }
+		public int NumHBondAcceptors { get { return (int)mol.Number("HBA1"); } }
+	}
+
+	public interface ICLogP
+	{
+		bool Available();
+		void InitMol(string structure);
+	}
+
+	public interface CLogP : ICLogP
+	{
+		double PartitionCoefficient { get; }
+		double MolRefractivity { get; }
+	}
+
+	public class CLogPClass : CLogP
+	{
+		private Structure mol;
+
+		public bool Available()
+		{
+			return OpenBabel.Available();
+		}
+
+		public void InitMol(string structure)
+		{
+			mol = new Structure(structure);
+		}
+
+		public double PartitionCoefficient { get { return mol.Number("logP"); } }
+		public double MolRefractivity { get { return mol.Number("MR"); } }
+	}
+
+	public interface IMolNet
+	{
+		bool Available();
+		void InitMol(string structure);
+	}
+
+	public interface CMolNet : IMolNet
+	{
+		double PKa { get; }
+		double LogP { get; }
+		double LogS { get; }
+	}
+
+	public class CMolNetClass : CMolNet
+	{
+		private Structure mol;
+
+		public bool Available()
+		{
+			return OpenBabel.Available();
+		}
+
+		public void InitMol(string structure)
+		{
+			mol = new Structure(structure);
+		}
+
+		public double PKa { get { throw Structure.NotAvailable("pKa"); } }
+		public double LogP { get { return mol.Number("logP"); } }
+		public double LogS { get { throw Structure.NotAvailable("LogS"); } }
+	}
+}
