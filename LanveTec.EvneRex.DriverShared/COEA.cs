@@ -66,7 +66,8 @@ namespace LanveTec.EvneRex.COEA
 		Mol,
 		NUMERIC,
 		FORMULA,
-		Number
+		Number,
+		CHEMISTRY
 	}
 
 	/// <summary>How the host shows a value; each driver uses its own members.</summary>
@@ -82,7 +83,8 @@ namespace LanveTec.EvneRex.COEA
 		STRING,
 		REAL,
 		Float,
-		Integer
+		Integer,
+		kNumeric
 	}
 
 	public enum ParameterType

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using LanveTec.EvneRex.DriverShared;
 
 namespace LanveTec.EvneRex.CoreChemistry
 {
@@ -130,12 +131,12 @@ namespace LanveTec.EvneRex.CoreChemistry
 		public void InitMol(string structure)
 		{
 			mol = new Structure(structure);
-			List<int> heavy = Enumerable.Range(0, mol.Elements.Count).Where(i => mol.Elements[i] != "H").ToList();
+			List<int> heavy = Enumerable.Range(0, mol.Molecule.Atoms.Count).Where(i => mol.Molecule.Atoms[i].Element != "H").ToList();
 			int n = heavy.Count;
 			neighbours = Enumerable.Range(0, n).Select(i => new List<int>()).ToArray();
-			foreach (int[] b in mol.Bonds)
+			foreach (Molecule.Bond b in mol.Molecule.Bonds)
 			{
-				int a1 = heavy.IndexOf(b[0]), a2 = heavy.IndexOf(b[1]);
+				int a1 = heavy.IndexOf(b.Atom1), a2 = heavy.IndexOf(b.Atom2);
 				if (a1 >= 0 && a2 >= 0)
 				{
 					neighbours[a1].Add(a2);

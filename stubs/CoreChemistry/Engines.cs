@@ -82,7 +82,7 @@ namespace LanveTec.EvneRex
 		}
 
 		public string MOverZ { get { throw Structure.NotAvailable("The m/z isotope pattern"); } }
-		public int FormalCharge { get { return mol.Charges.Sum(); } }
+		public int FormalCharge { get { return mol.Molecule.Atoms.Sum(a => a.Charge); } }
 		public double Ovality { get { throw Structure.NotAvailable("Ovality"); } }
 		public string PrincipalMoment { get { throw Structure.NotAvailable("The principal moment"); } }
 		public int NumHBondDonors { get { return (int)mol.Number("HBD"); } }

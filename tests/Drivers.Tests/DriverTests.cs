@@ -107,6 +107,23 @@ namespace Drivers.Tests
 		}
 	}
 
+	public class HuckelTests
+	{
+		[Fact]
+		public void GivesTheOrbitalsOfAConjugatedStructure()
+		{
+			var values = DriverTests.Compute(new Huckel.Driver(), "butadiene.mol");
+			Assert.Equal("<CEXML><orbitals unit=\"beta\" electrons=\"4\">1.618 0.618 -0.618 -1.618</orbitals><homo>0.618</homo><lumo>-0.618</lumo><pienergy>4.472</pienergy></CEXML>", values["Huckel"]);
+		}
+
+		[Fact]
+		public void SaysSoWhenThereAreNoConjugatedAtoms()
+		{
+			var values = DriverTests.Compute(new Huckel.Driver(), "ethanol.mol");
+			Assert.Contains("no conjugated atoms", values["Huckel"]);
+		}
+	}
+
 	public class FrameworkTests
 	{
 		[Fact]
