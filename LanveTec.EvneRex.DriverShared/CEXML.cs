@@ -73,6 +73,16 @@ namespace LanveTec.EvneRex.COEA
 			return node;
 		}
 
+		public void AddCommand(string command)
+		{
+			AddNode("command", command, null);
+		}
+
+		public void AddMessage(string message)
+		{
+			AddNode("message", message, null);
+		}
+
 		public void AddError(string message, ErrorLevel level)
 		{
 			AddNode("error", message, new Dictionary<string, string> { { "level", level.ToString() } });

@@ -30,7 +30,8 @@ namespace LanveTec.EvneRex.DriverShared
 
 		public void About()
 		{
-			MessageBox.Show(AboutText(), "About");
+			IDriver driver = this as IDriver;
+			MessageBox.Show(AboutText(this, driver == null ? GetType().FullName : driver.Name), "About");
 		}
 
 		public void About(IAppAgent agent)
@@ -38,11 +39,10 @@ namespace LanveTec.EvneRex.DriverShared
 			About();
 		}
 
-		private string AboutText()
+		/// <summary>The driver's name and the version of its assembly.</summary>
+		internal static string AboutText(object driver, string name)
 		{
-			IDriver driver = this as IDriver;
-			string name = driver == null ? GetType().FullName : driver.Name;
-			return name + " " + FileVersionInfo.GetVersionInfo(GetType().Assembly.Location).FileVersion;
+			return name + " " + FileVersionInfo.GetVersionInfo(driver.GetType().Assembly.Location).FileVersion;
 		}
 
 		public IProperties Properties()

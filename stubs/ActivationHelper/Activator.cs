@@ -8,8 +8,10 @@ namespace ActivationHelper
 	{
 		public const string messageName_kChem3D = "kChem3D";
 		public const int levCode_kUltra = 1;
+		public const int levCode_kProfessional = 2;
 		public const int OfficeCurrentVersion = 22;
 		public const int progCode_kChem3D = 1;
+		public const string version_kChem3D = "22";
 
 		public Activator(string messageName, int levCode, int version, int progCode)
 		{

@@ -1,7 +1,7 @@
-// Stand-in for the suite's chemistry engines CChemPropPro and Topological (outside COM engines
-// that cannot be had), with the members the drivers call. CChemPropPro hands to Open Babel what
-// it computes; Topological computes the graph indices from the structure's bonds (hydrogens left
-// out). A value that neither gives throws a NotSupportedException that says so.
+// Stand-in for the suite's chemistry engine Topological (an outside COM engine that cannot be
+// had), with the members the drivers call. It computes the graph indices from the structure's
+// bonds (hydrogens left out) and hands TPSA and rotatable bonds to Open Babel; a value that
+// neither gives throws a NotSupportedException that says so.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,96 +11,6 @@ using LanveTec.EvneRex.DriverShared;
 
 namespace LanveTec.EvneRex.CoreChemistry
 {
-	public interface CChemPropPro
-	{
-		bool Available();
-		void InitMol(string structure);
-		/// <summary>True for estimated values, false for literature values.</summary>
-		bool Estimate { get; set; }
-		double BoilingPoint { get; }
-		double CriticalPressure { get; }
-		double CriticalTemperature { get; }
-		double CriticalVolume { get; }
-		double HeatOfFormation { get; }
-		double HenryLawConstant { get; }
-		double IdealGasThermalCapacity { get; }
-		double LogP { get; }
-		double MeltingPoint { get; }
-		double MolRefractivity { get; }
-		double GibbsFreeEnergy { get; }
-		double VaporPressure { get; }
-		double WaterSolubility { get; }
-		string FullReport();
-	}
-
-	public class CChemPropProClass : CChemPropPro
-	{
-		private Structure mol;
-
-		public bool Available()
-		{
-			return OpenBabel.Available();
-		}
-
-		public void InitMol(string structure)
-		{
-			mol = new Structure(structure);
-		}
-
-		public bool Estimate { get; set; } = true;
-
-		/// <summary>An estimate from Open Babel; there are no literature values here.</summary>
-		private double Estimated(string descriptor)
-		{
-			if (!Estimate)
-				throw Structure.NotAvailable("A literature value");
-			return mol.Number(descriptor);
-		}
-
-		public double BoilingPoint { get { throw Structure.NotAvailable("The boiling point"); } }
-		public double CriticalPressure { get { throw Structure.NotAvailable("The critical pressure"); } }
-		public double CriticalTemperature { get { throw Structure.NotAvailable("The critical temperature"); } }
-		public double CriticalVolume { get { throw Structure.NotAvailable("The critical volume"); } }
-		public double HeatOfFormation { get { throw Structure.NotAvailable("The heat of formation"); } }
-		public double HenryLawConstant { get { throw Structure.NotAvailable("Henry's law constant"); } }
-		public double IdealGasThermalCapacity { get { throw Structure.NotAvailable("The ideal gas thermal capacity"); } }
-		public double LogP { get { return Estimated("logP"); } }
-		/// <summary>Open Babel's estimate in degrees Celsius, given in Kelvin.</summary>
-		public double MeltingPoint { get { return Estimated("MP") + 273.15; } }
-		public double MolRefractivity { get { return Estimated("MR"); } }
-		public double GibbsFreeEnergy { get { throw Structure.NotAvailable("The Gibbs free energy"); } }
-		public double VaporPressure { get { throw Structure.NotAvailable("The vapor pressure"); } }
-		public double WaterSolubility { get { throw Structure.NotAvailable("The water solubility"); } }
-
-		/// <summary>One line per value this engine gives, or why it gives none.</summary>
-		public string FullReport()
-		{
-			var values = new Dictionary<string, Func<double>>
-			{
-				{ "LogP", () => LogP },
-				{ "Melting Point (K)", () => MeltingPoint },
-				{ "Mol Refractivity (cm^3/mol)", () => MolRefractivity },
-				{ "Boiling Point (K)", () => BoilingPoint },
-				{ "Water Solubility (mg/L)", () => WaterSolubility },
-			};
-			StringBuilder report = new StringBuilder();
-			foreach (var v in values)
-			{
-				string text;
-				try
-				{
-					text = v.Value().ToString("0.###", CultureInfo.InvariantCulture);
-				}
-				catch (NotSupportedException e)
-				{
-					text = e.Message;
-				}
-				report.Append(v.Key).Append(": ").Append(text).Append('\n');
-			}
-			return report.ToString();
-		}
-	}
-
 	public interface Topological
 	{
 		void InitMol(string structure);
@@ -163,6 +73,7 @@ namespace LanveTec.EvneRex.CoreChemistry
 		}
 
 		private int Count { get { return neighbours.Length; } }
+		internal int AtomCount { get { return mol.Molecule.Atoms.Count; } }
 		private int BondCount { get { return neighbours.Sum(x => x.Count) / 2; } }
 		private int Eccentricity(int atom) { return Enumerable.Range(0, Count).Max(to => distance[atom, to]); }
 		private int DistanceSum(int atom) { return Enumerable.Range(0, Count).Sum(to => Math.Max(0, distance[atom, to])); }

@@ -1,6 +1,7 @@
 // Stand-in for the native desktop host that loads the drivers: a console host that creates each
 // driver of an assembly the way the host does, hands it the structure read from a molfile, runs
-// the compute sequence and prints the properties and results.
+// the compute sequence (for a command, when one is named) and prints the properties, commands and
+// results.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -21,9 +22,9 @@ namespace DriverHost
 
 		public static int Main(string[] args)
 		{
-			if (args.Length != 2)
+			if (args.Length != 2 && args.Length != 3)
 			{
-				Console.WriteLine("Usage: DriverHost <driver assembly> <structure molfile>");
+				Console.WriteLine("Usage: DriverHost <driver assembly> <structure molfile> [command]");
 				return 2;
 			}
 			Assembly assembly = Assembly.LoadFrom(args[0]);
@@ -42,13 +43,13 @@ namespace DriverHost
 					failures++;
 					continue;
 				}
-				if (!Run(driver, new MolfileAgent(args[1])))
+				if (!Run(driver, new MolfileAgent(args[1]), args.Length == 3 ? args[2] : null))
 					failures++;
 			}
 			return failures == 0 ? 0 : 1;
 		}
 
-		private static bool Run(IDriver driver, IAppAgent agent)
+		private static bool Run(IDriver driver, IAppAgent agent, string command)
 		{
 			Console.WriteLine(driver.Name + " (" + driver.HelpString + ")");
 			foreach (IProperty p in driver.Properties())
@@ -56,12 +57,20 @@ namespace DriverHost
 				string parameters = p.Parameters == null ? "" : string.Join(", ", p.Parameters.Select(pm => pm.Name + " = " + pm.Value));
 				Console.WriteLine("  property: " + p.Name + (p.Unit == null ? "" : " [" + p.Unit + "]") + (parameters.Length == 0 ? "" : " (" + parameters + ")"));
 			}
-			if (!driver.CanCompute)
+			CEXML commands = new CEXML(driver.Commands());
+			if (!commands.IsEmpty())
+			{
+				XmlDocument list = new XmlDocument();
+				list.LoadXml(commands.Xml());
+				foreach (XmlElement c in list.DocumentElement.ChildNodes)
+					Console.WriteLine("  command: " + c.InnerText);
+			}
+			if (!driver.CanCompute || (command == null && driver.Properties().Count == 0))
 			{
 				Console.WriteLine("  nothing to compute");
 				return false;
 			}
-			bool computed = driver.OnComputePrepare("", agent, new ConsoleMessager()) && driver.OnCompute();
+			bool computed = driver.OnComputePrepare(command ?? "", agent, new ConsoleMessager()) && driver.OnCompute();
 			CEXML results;
 			if (computed && driver.OnComputeResults(out results))
 			{

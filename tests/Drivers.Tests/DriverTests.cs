@@ -4,7 +4,7 @@ using System.IO;
 using System.Xml;
 using DriverHost;
 using LanveTec.EvneRex.COEA;
-using LanveTec.EvneRex.CoreChemistry;
+using LanveTec.EvneRex;
 using Xunit;
 
 namespace Drivers.Tests
