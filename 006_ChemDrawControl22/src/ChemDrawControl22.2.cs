@@ -26,6 +26,20 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UpdateRunLevel(
             [MarshalAs(UnmanagedType.Struct)] object progLevel);
+        [DispId(5)]
+        public virtual extern Preferences Preferences { get; }
+        [DispId(6)]
+        public virtual extern DocumentWin ActiveDocument { get; }
+        [DispId(0)]
+        public virtual extern string name { get; }
+        [DispId(1)]
+        public virtual extern Application Application { get; }
+        [DispId(2)]
+        public virtual extern string FullName { get; }
+        [DispId(3)]
+        public virtual extern MenuBars MenuBars { get; }
+        [DispId(4)]
+        public virtual extern Application Parent { get; }
     }
 
     /// <summary>
@@ -57,6 +71,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     [Guid("D7B1B3E2-D487-4546-B6A7-BAAF25C0F447")]
@@ -95,6 +115,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     /// <summary>
@@ -163,6 +189,128 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([MarshalAs(UnmanagedType.BStr)] [In] string name, [In] bool duplicatesAllowed);
+        [DispId(127)]
+        public virtual extern int LinkCountHigh { get; set; }
+        [DispId(128)]
+        public virtual extern AltGroup AlternativeGroup { get; }
+        [DispId(4)]
+        public virtual extern object Parent { get; }
+        [DispId(129)]
+        public virtual extern Atoms MappedAtoms { get; }
+        [DispId(132)]
+        public virtual extern Bonds Bonds { get; }
+        [DispId(133)]
+        public virtual extern int UsedValences { get; }
+        [DispId(134)]
+        public virtual extern int UnusedValences { get; }
+        [DispId(135)]
+        public virtual extern int SBO { get; }
+        [DispId(136)]
+        public virtual extern bool IsAttachmentPoint { get; set; }
+        [DispId(137)]
+        public virtual extern bool IsMultiCenter { get; set; }
+        [DispId(138)]
+        public virtual extern bool IsVariableAttach { get; set; }
+        [DispId(139)]
+        public virtual extern string LabelText { get; set; }
+        [DispId(140)]
+        public virtual extern CDExternalConnectionType AttachmentPointType { get; set; }
+        [DispId(142)]
+        public virtual extern CDEnhancedStereoType EnhancedStereoType { get; set; }
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
+        [DispId(143)]
+        public virtual extern int EnhancedStereoGroupNumber { get; set; }
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(101)]
+        public virtual extern CDNodeType NodeType { get; }
+        [DispId(102)]
+        public virtual extern int ElementNumber { get; set; }
+        [DispId(103)]
+        public virtual extern double Charge { get; set; }
+        [DispId(104)]
+        public virtual extern CDRadical Radical { get; set; }
+        [DispId(105)]
+        public virtual extern int Isotope { get; set; }
+        [DispId(106)]
+        public virtual extern int NumImplicitHydrogens { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(107)]
+        public virtual extern CDLabelDisplay LabelDisplay { get; set; }
+        [DispId(108)]
+        public virtual extern Atoms AttachedAtoms { get; }
+        [DispId(111)]
+        public virtual extern bool IsHDot { get; set; }
+        [DispId(112)]
+        public virtual extern bool IsHDash { get; set; }
+        [DispId(113)]
+        public virtual extern CDAtomCIPType Stereochemistry { get; set; }
+        [DispId(114)]
+        public virtual extern string AtomNumber { get; set; }
+        [DispId(115)]
+        public virtual extern CDAtomGeometry AtomGeometry { get; }
+        [DispId(116)]
+        public virtual extern CDAtomSubstituentType SubstituentType { get; set; }
+        [DispId(117)]
+        public virtual extern int SubstituentCount { get; set; }
+        [DispId(118)]
+        public virtual extern CDRingBondCount RingBondCount { get; set; }
+        [DispId(119)]
+        public virtual extern CDUnsaturation Unsaturation { get; set; }
+        [DispId(120)]
+        public virtual extern CDReactionStereo ReactionStereo { get; set; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
+        [DispId(121)]
+        public virtual extern CDTranslation Translation { get; set; }
+        [DispId(122)]
+        public virtual extern CDIsotopicAbundance IsotopicAbundance { get; set; }
+        [DispId(123)]
+        public virtual extern bool ImplicitHydrogensAllowed { get; set; }
+        [DispId(124)]
+        public virtual extern bool AbnormalValenceAllowed { get; set; }
+        [DispId(125)]
+        public virtual extern bool RestrictReactionChange { get; set; }
+        [DispId(126)]
+        public virtual extern int LinkCountLow { get; set; }
     }
 
     [Guid("68955F65-CAA0-4B1D-A66C-73161B04D3A8")]
@@ -238,6 +386,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     [GuidAttribute("279223DE-BC42-4AC6-8ABA-F880A155630E")]
@@ -278,6 +432,76 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([MarshalAs(UnmanagedType.BStr)] [In] string name, [In] bool duplicatesAllowed);
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(101)]
+        public virtual extern Atom Atom1 { get; }
+        [DispId(102)]
+        public virtual extern Atom Atom2 { get; }
+        [DispId(103)]
+        public virtual extern CDBondOrder BondOrder { get; set; }
+        [DispId(104)]
+        public virtual extern CDBondDisplay BondDisplay { get; set; }
+        [DispId(105)]
+        public virtual extern CDBondDisplay BondDisplay2 { get; set; }
+        [DispId(106)]
+        public virtual extern CDBondDoublePosition BondDoublePosition { get; set; }
+        [DispId(107)]
+        public virtual extern int AttachChar1 { get; set; }
+        [DispId(108)]
+        public virtual extern int AttachChar2 { get; set; }
+        [DispId(109)]
+        public virtual extern CDBondTopology Topology { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(110)]
+        public virtual extern CDBondReactionParticipation ReactionParticipation { get; set; }
+        [DispId(111)]
+        public virtual extern CDBondCIPType Stereochemistry { get; set; }
+        [DispId(112)]
+        public virtual extern Bonds CrossingBonds { get; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
+        [DispId(4)]
+        public virtual extern object Parent { get; }
     }
 
     [GuidAttribute("A22FF012-F4FB-44BB-8B14-60471A2B362C")]

@@ -625,6 +625,76 @@ namespace ChemDrawControl22
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([In][MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
 		#endregion
+        [DispId(4)]
+        public virtual extern object Parent { get; }
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(101)]
+        public virtual extern string Text { get; set; }
+        [DispId(102)]
+        public virtual extern Styles Styles { get; set; }
+        [DispId(103)]
+        public virtual extern double Angle { get; set; }
+        [DispId(104)]
+        public virtual extern double WrapWidth { get; set; }
+        [DispId(105)]
+        public virtual extern CDJustification Justification { get; set; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(106)]
+        public virtual extern bool IsEmpty { get; }
+        [DispId(107)]
+        public virtual extern bool IsCharge { get; }
+        [DispId(108)]
+        public virtual extern Atom Atom { get; set; }
+        [DispId(109)]
+        public virtual extern string Family { get; set; }
+        [DispId(110)]
+        public virtual extern double Size { get; set; }
+        [DispId(111)]
+        public virtual extern CDFontStyle Face { get; set; }
+        [DispId(112)]
+        public virtual extern int LineHeight { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
 	}
 	/// <summary>
 	/// CaptionsClass Class: represents a Captions collection.
@@ -648,6 +718,12 @@ namespace ChemDrawControl22
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Caption  Item([In] int index);
 		#endregion
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
 	}
 	/// <summary>
 	/// CellClass Class: Represents a Cell.

@@ -28,6 +28,97 @@ namespace ChemDrawControl22
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(24)]
 		new IChemDrawObjectTag MakeObjectTag([In][MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        [DispId(4)]
+        object Parent { get; }
+        [DispId(5)]
+        uint Color { get; set; }
+        [DispId(6)]
+        bool Selected { get; set; }
+        [DispId(7)]
+        bool Visible { get; set; }
+        [DispId(8)]
+        int index { get; set; }
+        [DispId(9)]
+        Settings Settings { get; }
+        [DispId(10)]
+        bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        Rect Bounds { get; }
+        [DispId(12)]
+        Point Position { get; set; }
+        [DispId(13)]
+        double Height { get; }
+        [DispId(14)]
+        double Width { get; }
+        [DispId(15)]
+        double Top { get; }
+        [DispId(16)]
+        double Bottom { get; }
+        [DispId(17)]
+        double Left { get; }
+        [DispId(18)]
+        double Right { get; }
+        [DispId(20)]
+        Group Group { get; set; }
+        [DispId(21)]
+        Group Fragment { get; set; }
+        [DispId(22)]
+        ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        string ChemicalWarning { get; }
+        [DispId(26)]
+        Annotations Annotations { get; }
+        [DispId(101)]
+        Objects Objects { get; }
+        [DispId(102)]
+        CDGroupType GroupType { get; }
+        [DispId(1)]
+        object Application { get; }
+        [DispId(103)]
+        bool Integral { get; set; }
+        [DispId(104)]
+        CDSequenceType SequenceType { get; set; }
+        [DispId(301)]
+        Atoms Atoms { get; }
+        [DispId(302)]
+        Bonds Bonds { get; }
+        [DispId(303)]
+        Graphics Graphics { get; }
+        [DispId(304)]
+        Splines Splines { get; }
+        [DispId(305)]
+        Captions Captions { get; }
+        [DispId(306)]
+        Pictures Pictures { get; }
+        [DispId(307)]
+        Groups Groups { get; }
+        [DispId(2)]
+        bool Highlighted { get; set; }
+        [DispId(308)]
+        Tables Tables { get; }
+        [DispId(309)]
+        AltGroups AltGroups { get; }
+        [DispId(310)]
+        Geometries Geometries { get; }
+        [DispId(311)]
+        Constraints Constraints { get; }
+        [DispId(312)]
+        ReactionSchemes ReactionSchemes { get; }
+        [DispId(313)]
+        TLCPlates TLCPlates { get; }
+        [DispId(314)]
+        StoichiometryGrids StoichiometryGrids { get; }
+        [DispId(315)]
+        PlasmidMaps PlasmidMaps { get; }
+        [DispId(316)]
+        Arrows Arrows { get; }
+        [DispId(319)]
+        Symbols Symbols { get; }
+        [DispId(320)]
+        Brackets Brackets { get; }
+        FragmentationAnalyzer get_FragmentationAnalyzer(Objects pVal);
+        [DispId(3)]
+        int ID { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -68,6 +159,74 @@ namespace ChemDrawControl22
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(24)]
 		new IChemDrawObjectTag MakeObjectTag([In][MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        [DispId(5)]
+        uint Color { get; set; }
+        [DispId(6)]
+        bool Selected { get; set; }
+        [DispId(7)]
+        bool Visible { get; set; }
+        [DispId(8)]
+        int index { get; set; }
+        [DispId(9)]
+        Settings Settings { get; }
+        [DispId(10)]
+        bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        Rect Bounds { get; }
+        [DispId(12)]
+        Point Position { get; set; }
+        [DispId(13)]
+        double Height { get; }
+        [DispId(14)]
+        double Width { get; }
+        [DispId(15)]
+        double Top { get; }
+        [DispId(16)]
+        double Bottom { get; }
+        [DispId(17)]
+        double Left { get; }
+        [DispId(18)]
+        double Right { get; }
+        [DispId(1)]
+        object Application { get; }
+        [DispId(20)]
+        Group Group { get; set; }
+        [DispId(21)]
+        Group Fragment { get; set; }
+        [DispId(22)]
+        ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        string ChemicalWarning { get; }
+        [DispId(26)]
+        Annotations Annotations { get; }
+        [DispId(101)]
+        Caption Caption { get; }
+        [DispId(102)]
+        CDObjectTagType ObjectTagType { get; }
+        [DispId(103)]
+        double DoubleValue { get; set; }
+        [DispId(2)]
+        bool Highlighted { get; set; }
+        [DispId(104)]
+        int LongValue { get; set; }
+        [DispId(105)]
+        string StringValue { get; set; }
+        [DispId(106)]
+        IChemDrawObject Owner { get; set; }
+        [DispId(107)]
+        CDPositioningType PositioningType { get; set; }
+        [DispId(108)]
+        double PositioningAngle { get; set; }
+        [DispId(109)]
+        Point PositioningOffset { get; set; }
+        [DispId(110)]
+        bool Tracking { get; set; }
+        [DispId(111)]
+        bool Persistent { get; set; }
+        [DispId(3)]
+        int ID { get; }
+        [DispId(4)]
+        object Parent { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -130,6 +289,12 @@ namespace ChemDrawControl22
 		[DispId(0)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Graphic Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -168,6 +333,12 @@ namespace ChemDrawControl22
 		[DispId(0)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Picture Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -186,6 +357,12 @@ namespace ChemDrawControl22
 		[DispId(0)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IChemDrawObjectTag Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -380,6 +557,62 @@ namespace ChemDrawControl22
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(302)]
 		void AddPlasmid([Out][MarshalAs(UnmanagedType.Interface)][In] ref PlasmidRegion retval);
+        [DispId(6)]
+        bool Selected { get; set; }
+        [DispId(7)]
+        bool Visible { get; set; }
+        [DispId(8)]
+        int index { get; set; }
+        [DispId(9)]
+        Settings Settings { get; }
+        [DispId(10)]
+        bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        Rect Bounds { get; }
+        [DispId(12)]
+        Point Position { get; set; }
+        [DispId(13)]
+        double Height { get; }
+        [DispId(14)]
+        double Width { get; }
+        [DispId(15)]
+        double Top { get; }
+        [DispId(16)]
+        double Bottom { get; }
+        [DispId(17)]
+        double Left { get; }
+        [DispId(18)]
+        double Right { get; }
+        [DispId(20)]
+        Group Group { get; set; }
+        [DispId(21)]
+        Group Fragment { get; set; }
+        [DispId(22)]
+        ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        string ChemicalWarning { get; }
+        [DispId(26)]
+        Annotations Annotations { get; }
+        [DispId(1)]
+        object Application { get; }
+        [DispId(101)]
+        PlasmidMarkers Markers { get; }
+        [DispId(102)]
+        PlasmidRegions Plasmids { get; }
+        [DispId(201)]
+        int NumberBasePairs { get; set; }
+        [DispId(202)]
+        int Radius { get; set; }
+        [DispId(203)]
+        Point Origin { get; set; }
+        [DispId(2)]
+        bool Highlighted { get; set; }
+        [DispId(3)]
+        int ID { get; }
+        [DispId(4)]
+        object Parent { get; }
+        [DispId(5)]
+        uint Color { get; set; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -69,6 +69,62 @@ namespace ChemDrawControl22 {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] bool duplicatesAllowed);
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(101)]
+        public virtual extern PlasmidMarkers Markers { get; }
+        [DispId(102)]
+        public virtual extern PlasmidRegions Plasmids { get; }
+        [DispId(201)]
+        public virtual extern int NumberBasePairs { get; set; }
+        [DispId(202)]
+        public virtual extern int Radius { get; set; }
+        [DispId(203)]
+        public virtual extern Point Origin { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
+        [DispId(4)]
+        public virtual extern object Parent { get; }
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
     }
 
     /// <summary>
@@ -139,6 +195,78 @@ namespace ChemDrawControl22 {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern IChemDrawObjectTag IChemDrawObjectTag.MakeObjectTag([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] bool duplicatesAllowed);
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(101)]
+        public virtual extern Caption Caption { get; }
+        [DispId(102)]
+        public virtual extern CDObjectTagType ObjectTagType { get; }
+        [DispId(103)]
+        public virtual extern double DoubleValue { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(104)]
+        public virtual extern int LongValue { get; set; }
+        [DispId(105)]
+        public virtual extern string StringValue { get; set; }
+        [DispId(106)]
+        public virtual extern IChemDrawObject Owner { get; set; }
+        [DispId(107)]
+        public virtual extern CDPositioningType PositioningType { get; set; }
+        [DispId(108)]
+        public virtual extern double PositioningAngle { get; set; }
+        [DispId(109)]
+        public virtual extern Point PositioningOffset { get; set; }
+        [DispId(110)]
+        public virtual extern bool Tracking { get; set; }
+        [DispId(111)]
+        public virtual extern bool Persistent { get; set; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
+        [DispId(4)]
+        public virtual extern object Parent { get; }
+        [DispId(0xCA)]
+        public virtual extern int MarkerValue { get; set; }
+        [DispId(0xCB)]
+        public virtual extern int Offset { get; set; }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -157,6 +285,12 @@ namespace ChemDrawControl22 {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern PlasmidMarker Item([System.Runtime.InteropServices.InAttribute()] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -210,6 +344,12 @@ namespace ChemDrawControl22 {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern PlasmidRegion Item([System.Runtime.InteropServices.InAttribute()] int index);
+        [DispId(0x1)]
+        public virtual extern object Application { get; }
+        [DispId(0x2)]
+        public virtual extern int Count { get; }
+        [DispId(0x3)]
+        public virtual extern object Parent { get; }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -327,6 +467,30 @@ namespace ChemDrawControl22 {
         [System.Runtime.InteropServices.DispIdAttribute(108)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool PtInRect([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Point newVal);
+        [DispId(1)]
+        public virtual extern double Top { get; set; }
+        [DispId(2)]
+        public virtual extern double Left { get; set; }
+        [DispId(3)]
+        public virtual extern double Bottom { get; set; }
+        [DispId(4)]
+        public virtual extern double Right { get; set; }
+        [DispId(5)]
+        public virtual extern double Width { get; set; }
+        [DispId(6)]
+        public virtual extern double Height { get; set; }
+        [DispId(7)]
+        public virtual extern Point TopLeft { get; set; }
+        [DispId(8)]
+        public virtual extern Point TopRight { get; set; }
+        [DispId(9)]
+        public virtual extern Point BottomLeft { get; set; }
+        [DispId(10)]
+        public virtual extern Point BottomRight { get; set; }
+        [DispId(11)]
+        public virtual extern Point Center { get; set; }
+        [DispId(13)]
+        public virtual extern bool IsEmpty { get; }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -24,6 +24,12 @@ namespace ChemDrawControl22
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(0)]
         public virtual extern object Item([In] short index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern short Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     [Guid("228FD151-FD4A-4A04-8E01-B56EFC961425"), ClassInterface(ClassInterfaceType.None)]
@@ -32,6 +38,22 @@ namespace ChemDrawControl22
     {
         [DispId(8)]
         public virtual extern void Execute();
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern string Caption { get; set; }
+        [DispId(3)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(4)]
+        public virtual extern short index { get; }
+        [DispId(5)]
+        public virtual extern object MenuItems { get; }
+        [DispId(6)]
+        public virtual extern object Parent { get; }
+        [DispId(3)]
+        public virtual extern bool Checked { get; set; }
+        [DispId(7)]
+        public virtual extern short CommandID { get; }
     }
 
     [Guid("297B02B8-B87A-462D-BA8C-05739BE73365"), ClassInterface(ClassInterfaceType.None)]
@@ -69,6 +91,12 @@ namespace ChemDrawControl22
         /// </summary>
         [DispId(5)]
         public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] ref object index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern short Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     [Guid("FA855DB7-BB92-4F7B-9A09-97E389C15147"), ClassInterface(ClassInterfaceType.None)]
@@ -93,6 +121,12 @@ namespace ChemDrawControl22
 
         [DispId(5)]
         public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] ref object index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern short Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     [Guid("94B19FE9-D462-4657-8AD9-A36BCBB8FBFC"), ClassInterface(ClassInterfaceType.None)]
@@ -141,6 +175,74 @@ namespace ChemDrawControl22
 
         [return: MarshalAs(UnmanagedType.Interface)]
         extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([In, MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(101)]
+        public virtual extern Caption Caption { get; }
+        [DispId(102)]
+        public virtual extern CDObjectTagType ObjectTagType { get; }
+        [DispId(103)]
+        public virtual extern double DoubleValue { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(104)]
+        public virtual extern int LongValue { get; set; }
+        [DispId(105)]
+        public virtual extern string StringValue { get; set; }
+        [DispId(106)]
+        public virtual extern IChemDrawObject Owner { get; set; }
+        [DispId(107)]
+        public virtual extern CDPositioningType PositioningType { get; set; }
+        [DispId(108)]
+        public virtual extern double PositioningAngle { get; set; }
+        [DispId(109)]
+        public virtual extern Point PositioningOffset { get; set; }
+        [DispId(110)]
+        public virtual extern bool Tracking { get; set; }
+        [DispId(111)]
+        public virtual extern bool Persistent { get; set; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
+        [DispId(4)]
+        public virtual extern object Parent { get; }
     }
 
     [Guid("662C4819-25C0-42E1-8A24-BBB4B433AA1B"), ClassInterface(ClassInterfaceType.None)]
@@ -157,6 +259,12 @@ namespace ChemDrawControl22
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
         public virtual extern IChemDrawObjectTag Item([In] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 
     /// <summary>
@@ -329,5 +437,11 @@ namespace ChemDrawControl22
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
         public virtual extern Picture Item([In] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 }

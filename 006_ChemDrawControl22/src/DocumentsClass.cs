@@ -65,5 +65,11 @@ namespace ChemDrawControl22 {
                         ref object password, 
                         [In, Optional, MarshalAs(UnmanagedType.Struct)] 
                         ref object Format);
+        [DispId(1)]
+        public virtual extern Application Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern Application Parent { get; }
     }
 }

@@ -35,5 +35,11 @@ namespace ChemDrawControl22 {
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Graphic Item([In] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
     }
 }

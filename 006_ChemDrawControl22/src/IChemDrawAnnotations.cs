@@ -33,5 +33,11 @@ namespace ChemDrawControl22
         [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Annotation GetAnnotation([In, MarshalAs(UnmanagedType.BStr)] string Keyword);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 }

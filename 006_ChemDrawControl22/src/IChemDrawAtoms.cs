@@ -24,5 +24,11 @@ namespace ChemDrawControl22
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Atom Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 }

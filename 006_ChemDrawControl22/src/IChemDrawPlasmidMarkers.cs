@@ -28,5 +28,11 @@ namespace ChemDrawControl22
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PlasmidMarker Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 }

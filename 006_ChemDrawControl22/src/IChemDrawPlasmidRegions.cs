@@ -29,5 +29,11 @@ namespace ChemDrawControl22
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PlasmidRegion Item([In] int index);
+        [DispId(0x1)]
+        object Application { get; }
+        [DispId(0x2)]
+        int Count { get; }
+        [DispId(0x3)]
+        object Parent { get; }
     }
 }

@@ -35,5 +35,29 @@ namespace ChemDrawControl22
         bool IsWithin([In, MarshalAs(UnmanagedType.Interface)] Rect newVal);
         [DispId(108)]
         bool PtInRect([In, MarshalAs(UnmanagedType.Interface)] Point newVal);
+        [DispId(1)]
+        double Top { get; set; }
+        [DispId(2)]
+        double Left { get; set; }
+        [DispId(3)]
+        double Bottom { get; set; }
+        [DispId(4)]
+        double Right { get; set; }
+        [DispId(5)]
+        double Width { get; set; }
+        [DispId(6)]
+        double Height { get; set; }
+        [DispId(7)]
+        Point TopLeft { get; set; }
+        [DispId(8)]
+        Point TopRight { get; set; }
+        [DispId(9)]
+        Point BottomLeft { get; set; }
+        [DispId(10)]
+        Point BottomRight { get; set; }
+        [DispId(11)]
+        Point Center { get; set; }
+        [DispId(13)]
+        bool IsEmpty { get; }
     }
 }

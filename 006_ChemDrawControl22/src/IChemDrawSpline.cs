@@ -28,5 +28,42 @@ namespace ChemDrawControl22
         Point GetPoint([In] int index);
         [DispId(103)]
         void SetPoint([In] int index, [In, MarshalAs(UnmanagedType.Interface)] Point newVal);
+        object Parent { get; }
+        uint Color { get; set; }
+        bool Selected { get; set; }
+        bool Visible { get; set; }
+        int index { get; set; }
+        Settings Settings { get; }
+        bool WarningsIgnored { get; set; }
+        Rect Bounds { get; }
+        Point Position { get; set; }
+        double Height { get; }
+        double Width { get; }
+        double Top { get; }
+        double Bottom { get; }
+        double Left { get; }
+        double Right { get; }
+        Group Group { get; set; }
+        Group Fragment { get; set; }
+        ObjectTags ObjectTags { get; }
+        string ChemicalWarning { get; }
+        Annotations Annotations { get; }
+        int NumPoints { get; set; }
+        [DispId(1)]
+        object Application { get; }
+        Bonds DelocalizedBonds { get; }
+        CDArrowHeadType ArrowHeadType { get; set; }
+        CDArrowHeadPositionType ArrowHeadPositionAtStart { get; set; }
+        CDArrowHeadPositionType ArrowHeadPositionAtEnd { get; set; }
+        bool IsBold { get; set; }
+        bool IsDashed { get; set; }
+        double HeadSize { get; set; }
+        bool Highlighted { get; set; }
+        double HeadCenterSize { get; set; }
+        double HeadWidth { get; set; }
+        double Spacing { get; set; }
+        CDLineType LineType { get; set; }
+        CDFillType FillType { get; set; }
+        int ID { get; }
     }
 }

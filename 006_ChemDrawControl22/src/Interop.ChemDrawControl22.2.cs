@@ -58,6 +58,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DocumentWin Open([In][MarshalAs(UnmanagedType.BStr)] string Filename, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object password, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object Format);
+        [DispId(1)]
+        Application Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        Application Parent { get; }
     }
 
     /// <summary>

@@ -46,6 +46,8 @@ namespace ChemDrawControl22
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(201)]
         void AddSpot([In, MarshalAs(UnmanagedType.Interface), Out] ref TLCSpot retval);
+        [DispId(101)]
+        TLCSpots Spots { get; }
     }
 
     [ComImport, Guid("BEDEA86E-C241-43B1-892B-05771CA47928"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
@@ -57,6 +59,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TLCLane Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 
     /// <summary>
@@ -84,6 +92,76 @@ namespace ChemDrawControl22
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
         void AddLane([In, MarshalAs(UnmanagedType.Interface), Out] ref TLCLane retval);
+        [DispId(4)]
+        object Parent { get; }
+        [DispId(5)]
+        uint Color { get; set; }
+        [DispId(6)]
+        bool Selected { get; set; }
+        [DispId(7)]
+        bool Visible { get; set; }
+        [DispId(8)]
+        int index { get; set; }
+        [DispId(9)]
+        Settings Settings { get; }
+        [DispId(10)]
+        bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        Rect Bounds { get; }
+        [DispId(12)]
+        Point Position { get; set; }
+        [DispId(13)]
+        double Height { get; }
+        [DispId(14)]
+        double Width { get; }
+        [DispId(15)]
+        double Top { get; }
+        [DispId(16)]
+        double Bottom { get; }
+        [DispId(17)]
+        double Left { get; }
+        [DispId(18)]
+        double Right { get; }
+        [DispId(20)]
+        Group Group { get; set; }
+        [DispId(21)]
+        Group Fragment { get; set; }
+        [DispId(22)]
+        ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        string ChemicalWarning { get; }
+        [DispId(26)]
+        Annotations Annotations { get; }
+        [DispId(101)]
+        TLCLanes Lanes { get; }
+        [DispId(1)]
+        object Application { get; }
+        [DispId(102)]
+        Point TopLeft { get; set; }
+        [DispId(103)]
+        Point TopRight { get; set; }
+        [DispId(104)]
+        Point BottomLeft { get; set; }
+        [DispId(105)]
+        Point BottomRight { get; set; }
+        [DispId(106)]
+        double OriginFraction { get; set; }
+        [DispId(107)]
+        double SolventFrontFraction { get; set; }
+        [DispId(2)]
+        bool Highlighted { get; set; }
+        [DispId(108)]
+        bool ShowOrigin { get; set; }
+        [DispId(109)]
+        bool ShowSolventFront { get; set; }
+        [DispId(110)]
+        bool ShowBorders { get; set; }
+        [DispId(111)]
+        bool ShowSideTicks { get; set; }
+        [DispId(112)]
+        bool Transparent { get; set; }
+        [DispId(3)]
+        int ID { get; }
     }
 
     [ComImport, Guid("27609627-9196-4F73-8D89-25FC8B9C9592"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
@@ -95,6 +173,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TLCPlate Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 
     [ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2224F33B-47B7-4CD8-AC4D-1906F3719D70")]
@@ -165,6 +249,76 @@ namespace ChemDrawControl22
         [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IChemDrawObjectTag MakeObjectTag([In, MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        [DispId(4)]
+        object Parent { get; }
+        [DispId(5)]
+        uint Color { get; set; }
+        [DispId(6)]
+        bool Selected { get; set; }
+        [DispId(7)]
+        bool Visible { get; set; }
+        [DispId(8)]
+        int index { get; set; }
+        [DispId(9)]
+        Settings Settings { get; }
+        [DispId(10)]
+        bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        Rect Bounds { get; }
+        [DispId(12)]
+        Point Position { get; set; }
+        [DispId(13)]
+        double Height { get; }
+        [DispId(14)]
+        double Width { get; }
+        [DispId(15)]
+        double Top { get; }
+        [DispId(16)]
+        double Bottom { get; }
+        [DispId(17)]
+        double Left { get; }
+        [DispId(18)]
+        double Right { get; }
+        [DispId(20)]
+        Group Group { get; set; }
+        [DispId(21)]
+        Group Fragment { get; set; }
+        [DispId(22)]
+        ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        string ChemicalWarning { get; }
+        [DispId(26)]
+        Annotations Annotations { get; }
+        [DispId(101)]
+        string Text { get; set; }
+        [DispId(102)]
+        Styles Styles { get; set; }
+        [DispId(103)]
+        double Angle { get; set; }
+        [DispId(104)]
+        double WrapWidth { get; set; }
+        [DispId(105)]
+        CDJustification Justification { get; set; }
+        [DispId(1)]
+        object Application { get; }
+        [DispId(106)]
+        bool IsEmpty { get; }
+        [DispId(107)]
+        bool IsCharge { get; }
+        [DispId(108)]
+        Atom Atom { get; set; }
+        [DispId(109)]
+        string Family { get; set; }
+        [DispId(110)]
+        double Size { get; set; }
+        [DispId(111)]
+        CDFontStyle Face { get; set; }
+        [DispId(112)]
+        int LineHeight { get; set; }
+        [DispId(2)]
+        bool Highlighted { get; set; }
+        [DispId(3)]
+        int ID { get; }
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item"), Guid("B27DB485-6C90-45D2-82C1-7D2F55D73654")]
@@ -176,6 +330,9 @@ namespace ChemDrawControl22
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Style Item([In] int index);
+        object Application { get; }
+        int Count { get; }
+        object Parent { get; }
     }
 
     [DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D156092E-1412-458C-BD6A-3CC171B56E63"), ComImport]
@@ -187,6 +344,12 @@ namespace ChemDrawControl22
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Caption Item([In] int index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        int Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 
     /// <summary>
@@ -207,6 +370,12 @@ namespace ChemDrawControl22
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Item([In] short index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        short Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 
     [ComImport, Guid("86BE5C0A-1B92-11D0-87CF-1020AFD1F1AF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -214,6 +383,20 @@ namespace ChemDrawControl22
     {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         void Execute();
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        string Caption { get; set; }
+        [DispId(3)]
+        bool Checked { get; set; }
+        [DispId(4)]
+        bool Enabled { get; set; }
+        [DispId(5)]
+        short index { get; }
+        [DispId(6)]
+        object Parent { get; }
+        [DispId(7)]
+        short CommandID { get; }
     }
 
     [ComImport, Guid("86BE5C08-1B92-11D0-87CF-1020AFD1F1AF"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -242,6 +425,12 @@ namespace ChemDrawControl22
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         void Remove([In, MarshalAs(UnmanagedType.Struct)] ref object index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        short Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 
     [ComImport, Guid("86BE5C04-1B92-11D0-87CF-1020AFD1F1AF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
@@ -261,6 +450,12 @@ namespace ChemDrawControl22
         object Add([MarshalAs(UnmanagedType.BStr), In] string Caption, [In, MarshalAs(UnmanagedType.Struct)] ref object beforeIndex);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([MarshalAs(UnmanagedType.Struct), In] ref object index);
+        [DispId(1)]
+        object Application { get; }
+        [DispId(2)]
+        short Count { get; }
+        [DispId(3)]
+        object Parent { get; }
     }
 
     /// <summary>

@@ -51,6 +51,78 @@ namespace ChemDrawControl22
 		[DispId(0x1b)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ApplySettings([In, MarshalAs(UnmanagedType.Struct)] object dataType, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
+        [DispId(3)]
+        public virtual extern double HashSpacing { get; set; }
+        [DispId(4)]
+        public virtual extern double BondLength { get; set; }
+        [DispId(5)]
+        public virtual extern double LineWidth { get; set; }
+        [DispId(6)]
+        public virtual extern double BoldWidth { get; set; }
+        [DispId(7)]
+        public virtual extern double MarginWidth { get; set; }
+        [DispId(8)]
+        public virtual extern string LabelFont { get; set; }
+        [DispId(9)]
+        public virtual extern double LabelSize { get; set; }
+        [DispId(10)]
+        public virtual extern short LabelFace { get; set; }
+        [DispId(11)]
+        public virtual extern CDJustification LabelJustification { get; set; }
+        [DispId(12)]
+        public virtual extern double LabelLineHeight { get; set; }
+        [DispId(13)]
+        public virtual extern string CaptionFont { get; set; }
+        [DispId(14)]
+        public virtual extern double CaptionSize { get; set; }
+        [DispId(15)]
+        public virtual extern short CaptionFace { get; set; }
+        [DispId(16)]
+        public virtual extern CDJustification CaptionJustification { get; set; }
+        [DispId(17)]
+        public virtual extern double CaptionLineHeight { get; set; }
+        [DispId(18)]
+        public virtual extern bool InterpretChemically { get; set; }
+        [DispId(19)]
+        public virtual extern bool ShowAtomQuery { get; set; }
+        [DispId(20)]
+        public virtual extern bool ShowAtomStereo { get; set; }
+        [DispId(21)]
+        public virtual extern bool ShowAtomNumber { get; set; }
+        [DispId(22)]
+        public virtual extern bool ShowBondQuery { get; set; }
+        [DispId(23)]
+        public virtual extern bool ShowBondStereo { get; set; }
+        [DispId(24)]
+        public virtual extern bool ShowBondRxn { get; set; }
+        [DispId(1)]
+        public virtual extern short ChainAngle { get; set; }
+        [DispId(25)]
+        public virtual extern uint Color { get; set; }
+        [DispId(26)]
+        public virtual extern uint BackgroundColor { get; set; }
+        [DispId(28)]
+        public virtual extern bool ShowTerminalCarbonLabels { get; set; }
+        [DispId(29)]
+        public virtual extern bool ShowNonTerminalCarbonLabels { get; set; }
+        [DispId(30)]
+        public virtual extern bool HideImplicitHydrogens { get; set; }
+        [DispId(31)]
+        public virtual extern bool ShowAtomEnhancedStereo { get; set; }
+        [DispId(32)]
+        public virtual extern CDAminoAcidTermini AminoAcidTermini { get; set; }
+        [DispId(33)]
+        public virtual extern bool ShowSequenceTermini { get; set; }
+        [DispId(34)]
+        public virtual extern bool ShowSequenceBonds { get; set; }
+        [DispId(2)]
+        public virtual extern double BondSpacing { get; set; }
+        [DispId(35)]
+        public virtual extern short ResidueWrapCount { get; set; }
+        [DispId(36)]
+        public virtual extern short ResidueBlockCount { get; set; }
+        [DispId(39)]
+        public virtual extern bool ShowSequenceUnlinkedBranches { get; set; }
 	}
 
 
@@ -103,6 +175,43 @@ namespace ChemDrawControl22
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([In, MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        public virtual extern object Parent { get; }
+        public virtual extern uint Color { get; set; }
+        public virtual extern bool Selected { get; set; }
+        public virtual extern bool Visible { get; set; }
+        public virtual extern int index { get; set; }
+        public virtual extern Settings Settings { get; }
+        public virtual extern bool WarningsIgnored { get; set; }
+        public virtual extern Rect Bounds { get; }
+        public virtual extern Point Position { get; set; }
+        public virtual extern double Height { get; }
+        public virtual extern double Width { get; }
+        public virtual extern double Top { get; }
+        public virtual extern double Bottom { get; }
+        public virtual extern double Left { get; }
+        public virtual extern double Right { get; }
+        public virtual extern Group Group { get; set; }
+        public virtual extern Group Fragment { get; set; }
+        public virtual extern ObjectTags ObjectTags { get; }
+        public virtual extern string ChemicalWarning { get; }
+        public virtual extern Annotations Annotations { get; }
+        public virtual extern int NumPoints { get; set; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        public virtual extern Bonds DelocalizedBonds { get; }
+        public virtual extern CDArrowHeadType ArrowHeadType { get; set; }
+        public virtual extern CDArrowHeadPositionType ArrowHeadPositionAtStart { get; set; }
+        public virtual extern CDArrowHeadPositionType ArrowHeadPositionAtEnd { get; set; }
+        public virtual extern bool IsBold { get; set; }
+        public virtual extern bool IsDashed { get; set; }
+        public virtual extern double HeadSize { get; set; }
+        public virtual extern bool Highlighted { get; set; }
+        public virtual extern double HeadCenterSize { get; set; }
+        public virtual extern double HeadWidth { get; set; }
+        public virtual extern double Spacing { get; set; }
+        public virtual extern CDLineType LineType { get; set; }
+        public virtual extern CDFillType FillType { get; set; }
+        public virtual extern int ID { get; }
 	}
 
 
@@ -185,6 +294,12 @@ namespace ChemDrawControl22
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(0)]
 		public virtual extern StoichiometryGrid Item([In] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
 	}
 
 
@@ -208,6 +323,9 @@ namespace ChemDrawControl22
 		[DispId(0)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern Style Item([In] int index);
+        public virtual extern object Application { get; }
+        public virtual extern int Count { get; }
+        public virtual extern object Parent { get; }
 	}
 
 
@@ -276,6 +394,8 @@ namespace ChemDrawControl22
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(0xc9)]
 		public virtual extern void AddSpot([In, Out, MarshalAs(UnmanagedType.Interface)] ref TLCSpot retval);
+        [DispId(101)]
+        public virtual extern TLCSpots Spots { get; }
 	}
 
 
@@ -295,6 +415,12 @@ namespace ChemDrawControl22
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern TLCLane Item([In] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
 	}
 
 
@@ -335,6 +461,76 @@ namespace ChemDrawControl22
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern IChemDrawObjectTag IChemDrawObject.MakeObjectTag([In, MarshalAs(UnmanagedType.BStr)] string name, [In] bool duplicatesAllowed);
+        [DispId(4)]
+        public virtual extern object Parent { get; }
+        [DispId(5)]
+        public virtual extern uint Color { get; set; }
+        [DispId(6)]
+        public virtual extern bool Selected { get; set; }
+        [DispId(7)]
+        public virtual extern bool Visible { get; set; }
+        [DispId(8)]
+        public virtual extern int index { get; set; }
+        [DispId(9)]
+        public virtual extern Settings Settings { get; }
+        [DispId(10)]
+        public virtual extern bool WarningsIgnored { get; set; }
+        [DispId(11)]
+        public virtual extern Rect Bounds { get; }
+        [DispId(12)]
+        public virtual extern Point Position { get; set; }
+        [DispId(13)]
+        public virtual extern double Height { get; }
+        [DispId(14)]
+        public virtual extern double Width { get; }
+        [DispId(15)]
+        public virtual extern double Top { get; }
+        [DispId(16)]
+        public virtual extern double Bottom { get; }
+        [DispId(17)]
+        public virtual extern double Left { get; }
+        [DispId(18)]
+        public virtual extern double Right { get; }
+        [DispId(20)]
+        public virtual extern Group Group { get; set; }
+        [DispId(21)]
+        public virtual extern Group Fragment { get; set; }
+        [DispId(22)]
+        public virtual extern ObjectTags ObjectTags { get; }
+        [DispId(25)]
+        public virtual extern string ChemicalWarning { get; }
+        [DispId(26)]
+        public virtual extern Annotations Annotations { get; }
+        [DispId(101)]
+        public virtual extern TLCLanes Lanes { get; }
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(102)]
+        public virtual extern Point TopLeft { get; set; }
+        [DispId(103)]
+        public virtual extern Point TopRight { get; set; }
+        [DispId(104)]
+        public virtual extern Point BottomLeft { get; set; }
+        [DispId(105)]
+        public virtual extern Point BottomRight { get; set; }
+        [DispId(106)]
+        public virtual extern double OriginFraction { get; set; }
+        [DispId(107)]
+        public virtual extern double SolventFrontFraction { get; set; }
+        [DispId(2)]
+        public virtual extern bool Highlighted { get; set; }
+        [DispId(108)]
+        public virtual extern bool ShowOrigin { get; set; }
+        [DispId(109)]
+        public virtual extern bool ShowSolventFront { get; set; }
+        [DispId(110)]
+        public virtual extern bool ShowBorders { get; set; }
+        [DispId(111)]
+        public virtual extern bool ShowSideTicks { get; set; }
+        [DispId(112)]
+        public virtual extern bool Transparent { get; set; }
+        [DispId(3)]
+        public virtual extern int ID { get; }
 	}
 
 
@@ -354,6 +550,12 @@ namespace ChemDrawControl22
 		[DispId(0)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern TLCPlate Item([In] int index);
+        [DispId(1)]
+        public virtual extern object Application { get; }
+        [DispId(2)]
+        public virtual extern int Count { get; }
+        [DispId(3)]
+        public virtual extern object Parent { get; }
 	}
 
 

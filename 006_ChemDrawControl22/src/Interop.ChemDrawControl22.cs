@@ -62,6 +62,17 @@ namespace ChemDrawControl22
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("5fd10059-f394-4f51-8ba8-7f39d9ad75bb"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("ChemDrawControl22.IChemDrawEvents\0\0")]
     public class ChemDrawCtlClass : IChemDrawCtl, ChemDrawCtl, IChemDrawEvents_Event
     {
+        public virtual extern event IChemDrawEvents_ToolChangedEventHandler ToolChanged;
+        public virtual extern event IChemDrawEvents_SelectionChangedEventHandler SelectionChanged;
+        public virtual extern event IChemDrawEvents_ClickEventHandler Click;
+        public virtual extern event IChemDrawEvents_DblClickEventHandler DblClick;
+        public virtual extern event IChemDrawEvents_DataChangedEventHandler DataChanged;
+        public virtual extern event IChemDrawEvents_StatusChangedEventHandler StatusChanged;
+        public virtual extern event IChemDrawEvents_ObjectEnteredEventHandler ObjectEntered;
+        public virtual extern event IChemDrawEvents_ObjectExitedEventHandler ObjectExited;
+        public virtual extern event IChemDrawEvents_ObjectClickedEventHandler ObjectClicked;
+        public virtual extern event IChemDrawEvents_ObjectDblClickedEventHandler ObjectDblClicked;
+        public virtual extern event IChemDrawEvents_HighlightChangedEventHandler HighlightChanged;
         [DispId(401), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Atom MakeAtom();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -160,6 +171,124 @@ namespace ChemDrawControl22
         /// </summary>
         [DispId(0x3f6), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RenderStructure([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string vDataType, [MarshalAs(UnmanagedType.Struct), System.Runtime.InteropServices.In] object vData, [ComAliasName("ChemDrawControl22.UINT_PTR"), System.Runtime.InteropServices.In] uint pHDC, [System.Runtime.InteropServices.In] uint Width, [System.Runtime.InteropServices.In] uint Height, [System.Runtime.InteropServices.In] uint marginX, [System.Runtime.InteropServices.In] uint marginY, [System.Runtime.InteropServices.In] uint colorDepth);
+        [DispId(312)]
+        public virtual extern ReactionSchemes ReactionSchemes { get; }
+        [DispId(313)]
+        public virtual extern TLCPlates TLCPlates { get; }
+        [DispId(314)]
+        public virtual extern StoichiometryGrids StoichiometryGrids { get; }
+        [DispId(315)]
+        public virtual extern PlasmidMaps PlasmidMaps { get; }
+        [DispId(1)]
+        public virtual extern string Version { get; }
+        [DispId(316)]
+        public virtual extern Arrows Arrows { get; }
+        [DispId(319)]
+        public virtual extern Symbols Symbols { get; }
+        [DispId(320)]
+        public virtual extern Brackets Brackets { get; }
+        public virtual extern object get_Data(object dataType);
+        public virtual extern void set_Data(object dataType, object pVal);
+        [DispId(2)]
+        public virtual extern Application Application { get; }
+        [DispId(3)]
+        public virtual extern Application Parent { get; }
+        [DispId(4)]
+        public virtual extern Objects Objects { get; }
+        [DispId(5)]
+        public virtual extern selection selection { get; }
+        [DispId(6)]
+        public virtual extern DataObject DataObject { get; }
+        [DispId(8)]
+        public virtual extern string SourceURL { get; set; }
+        [DispId(9)]
+        public virtual extern string DataURL { get; set; }
+        [DispId(10)]
+        public virtual extern string AuthenticateURL { get; set; }
+        [DispId(11)]
+        public virtual extern bool ViewOnly { get; set; }
+        [DispId(35)]
+        public virtual extern bool EditOutOfPlace { get; set; }
+        [DispId(36)]
+        public virtual extern bool EditOutOfPlaceStatus { get; }
+        [DispId(37)]
+        public virtual extern bool AllowInvisibleView { get; set; }
+        [DispId(38)]
+        public virtual extern string Value { get; set; }
+        [DispId(34)]
+        public virtual extern string DockingReferenceID { get; set; }
+        [DispId(12)]
+        public virtual extern bool DontCache { get; set; }
+        [DispId(13)]
+        public virtual extern bool Modified { get; set; }
+        [DispId(14)]
+        public virtual extern bool DataEncoded { get; set; }
+        [DispId(15)]
+        public virtual extern dataType DefaultDataType { get; set; }
+        [DispId(16)]
+        public virtual extern DataTypes ImportDataTypes { get; }
+        [DispId(17)]
+        public virtual extern DataTypes ExportDataTypes { get; }
+        [DispId(18)]
+        public virtual extern DataTypes IODataTypes { get; }
+        [DispId(19)]
+        public virtual extern Settings Settings { get; }
+        [DispId(20)]
+        public virtual extern bool ShowToolsWhenVisible { get; set; }
+        [DispId(21)]
+        public virtual extern bool HasTools { get; set; }
+        [DispId(22)]
+        public virtual extern bool ShrinkToFit { get; set; }
+        [DispId(33)]
+        public virtual extern double Magnification { get; set; }
+        [DispId(23)]
+        public virtual extern DocumentWin ActiveDocument { get; }
+        [DispId(24)]
+        public virtual extern string FullName { get; }
+        [DispId(25)]
+        public virtual extern bool EnlargeToFit { get; set; }
+        [DispId(26)]
+        public virtual extern bool ShowCrosshair { get; set; }
+        [DispId(27)]
+        public virtual extern bool ShowRulers { get; set; }
+        [DispId(28)]
+        public virtual extern bool WrapReactionsToFit { get; set; }
+        [DispId(29)]
+        public virtual extern Caption CaptionBeingEdited { get; set; }
+        [DispId(30)]
+        public virtual extern int NumChemicalWarnings { get; }
+        [DispId(31)]
+        public virtual extern bool OpenDoesImport { get; set; }
+        [DispId(32)]
+        public virtual extern bool RecenterWhenFitting { get; set; }
+        [DispId(-503)]
+        public virtual extern uint BorderColor { get; set; }
+        [DispId(-519)]
+        public virtual extern bool BorderVisible { get; set; }
+        [DispId(-505)]
+        public virtual extern int BorderWidth { get; set; }
+        [DispId(301)]
+        public virtual extern Atoms Atoms { get; }
+        [DispId(302)]
+        public virtual extern Bonds Bonds { get; }
+        [DispId(303)]
+        public virtual extern Graphics Graphics { get; }
+        [DispId(304)]
+        public virtual extern Splines Splines { get; }
+        [DispId(305)]
+        public virtual extern Captions Captions { get; }
+        [DispId(306)]
+        public virtual extern Pictures Pictures { get; }
+        [DispId(307)]
+        public virtual extern Groups Groups { get; }
+        [DispId(308)]
+        public virtual extern Tables Tables { get; }
+        [DispId(309)]
+        public virtual extern AltGroups AltGroups { get; }
+        [DispId(310)]
+        public virtual extern Geometries Geometries { get; }
+        [DispId(311)]
+        public virtual extern Constraints Constraints { get; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("644d4ac5-9fd4-4137-a188-1efa8654a36b")]
@@ -167,6 +296,10 @@ namespace ChemDrawControl22
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        [DispId(1)]
+        public virtual extern short Count { get; }
+        [DispId(0)]
+        public virtual extern dataType this[object index] { get; }
     }
 
     /// <summary>

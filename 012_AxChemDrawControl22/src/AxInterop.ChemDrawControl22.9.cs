@@ -1,6 +1,5 @@
 namespace AxChemDrawControl22
 {
-    using ms = stdole;
     using System;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;

@@ -7,7 +7,6 @@ namespace AxChemDrawControl22 {
     using System.Windows.Forms.Design;
     using System.Security.Permissions;
     using ChemDrawControl22;
-    using stdole;
     
     /// <summary>
     /// This CLSID must match the string passed to the base constructor below; AxHost uses it to
