@@ -89,8 +89,8 @@ namespace ChemDrawControl22
         Symbols Symbols { get; }
         [DispId(320)]
         Brackets Brackets { get; }
-        object get_Data(object dataType);
-        void set_Data(object dataType, object pVal);
+        object get_Data([Optional] object dataType);
+        void set_Data([Optional] object dataType, object pVal);
         [DispId(2)]
         Application Application { get; }
         [DispId(3)]

@@ -187,8 +187,8 @@ namespace ChemDrawControl22
         public virtual extern Symbols Symbols { get; }
         [DispId(320)]
         public virtual extern Brackets Brackets { get; }
-        public virtual extern object get_Data(object dataType);
-        public virtual extern void set_Data(object dataType, object pVal);
+        public virtual extern object get_Data([Optional] object dataType);
+        public virtual extern void set_Data([Optional] object dataType, object pVal);
         [DispId(2)]
         public virtual extern Application Application { get; }
         [DispId(3)]
