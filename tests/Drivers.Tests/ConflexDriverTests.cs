@@ -12,24 +12,28 @@ namespace Drivers.Tests
 {
 	public class ConflexDriverTests
 	{
-		static readonly string Work = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+		static string NewFolder()
+		{
+			return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+		}
 
 		/// <summary>A driver as the licensed program lookup leaves it: the program's path and parameter folder set.</summary>
-		static Driver Licensed()
+		static Driver Licensed(string work)
 		{
 			LanveTec.EvneRex.COEA.ChemPropPro.Driver.PropPro = new CChemPropProClass();
 			Driver driver = new Driver();
-			Directory.CreateDirectory(Work + "par");
+			Directory.CreateDirectory(work + "par");
 			typeof(Driver).GetField("CONFLEXEXE", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(driver, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "conformer-search"));
-			typeof(Driver).GetField("conflexParDir", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(driver, Work + "par");
+			typeof(Driver).GetField("conflexParDir", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(driver, work + "par");
 			return driver;
 		}
 
 		/// <summary>
 		/// Answers the dialogs as a user would: the job dialog gets the test's folders, shows no
 		/// output files and is accepted with its OK button; a message box is answered Yes or OK.
+		/// Each job has its own folder: the driver names backups by the second.
 		/// </summary>
-		static Timer AnswerDialogs()
+		static Timer AnswerDialogs(string work)
 		{
 			Timer timer = new Timer { Interval = 200 };
 			timer.Tick += (s, e) =>
@@ -39,8 +43,8 @@ namespace Drivers.Tests
 					Conflex dialog = form as Conflex;
 					if (dialog != null)
 					{
-						dialog.ResultIn = Work;
-						dialog.BackupIn = Work + "backup";
+						dialog.ResultIn = work;
+						dialog.BackupIn = work + "backup";
 						dialog.ShowOutputINI = dialog.ShowOutputBSO = dialog.ShowOutputFXO = dialog.ShowOutputLS1 = false;
 						dialog.BackupCalculations = true;
 						((Button)dialog.AcceptButton).PerformClick();
@@ -65,11 +69,11 @@ namespace Drivers.Tests
 			}
 		}
 
-		static DriverTests.Messages RunJob(string command, string structure)
+		static DriverTests.Messages RunJob(string command, string structure, string work)
 		{
-			IDriver driver = Licensed();
+			IDriver driver = Licensed(work);
 			var messages = new DriverTests.Messages();
-			using (AnswerDialogs())
+			using (AnswerDialogs(work))
 			{
 				Assert.True(driver.OnComputePrepare(command, DriverTests.Agent(structure), messages));
 				Assert.True(driver.OnCompute());
@@ -90,22 +94,24 @@ namespace Drivers.Tests
 		[Fact]
 		public void RunsJobsEndToEndAndRefusesAnInvalidStructure()
 		{
-			var minimization = RunJob("Minimization", "ethanol.mol");
+			string work = NewFolder();
+			var minimization = RunJob("Minimization", "ethanol.mol", work);
 			Assert.Contains(minimization.Sent, m => m.Contains("Computed Energies in kcal/mol:"));
 			Assert.Contains(minimization.Sent, m => m.Contains("TOTAL ENERGY ="));
 			string file = Assert.Single(minimization.Sent, m => m.Contains("<files"));
 			Assert.Contains("-temp-F.sdf", file);
 			Assert.Contains(minimization.Sent, m => m.Contains("Conflex job completed"));
-			Assert.Single(Directory.GetDirectories(Work + "backup"));
+			Assert.Single(Directory.GetDirectories(work + "backup"));
 
-			var search = RunJob("Conformation Search", "benzene.mol");
+			work = NewFolder();
+			var search = RunJob("Conformation Search", "benzene.mol", work);
 			Assert.Contains(search.Sent, m => m.Contains("CONFORMER 1  TOTAL ENERGY ="));
-			Assert.Contains(search.Sent, m => m.Contains("<files fname=\"" + Work + "untitled.sdf\">sdf</files>"));
-			Assert.Contains("$$$$", File.ReadAllText(Work + "untitled.sdf"));
+			Assert.Contains(search.Sent, m => m.Contains("<files fname=\"" + work + "untitled.sdf\">sdf</files>"));
+			Assert.Contains("$$$$", File.ReadAllText(work + "untitled.sdf"));
 
 			var messages = new DriverTests.Messages();
-			using (AnswerDialogs())
-				Assert.False(((IDriver)Licensed()).OnComputePrepare("Minimization", DriverTests.Agent("two-fragments.mol"), messages));
+			using (AnswerDialogs(work))
+				Assert.False(((IDriver)Licensed(work)).OnComputePrepare("Minimization", DriverTests.Agent("two-fragments.mol"), messages));
 			Assert.Contains("fragment(s) is supported", Assert.Single(messages.Sent));
 		}
 	}
