@@ -120,7 +120,7 @@ namespace GalleVan.ChemDraw.ChemDrawDotNET.AddIns
 
       private void NavigateError(object sender, ChemDrawWebBrowser.WebBrowserNavigateErrorEventArgs e)
       {
-        TaskDialog taskDialog = new TaskDialog((IWin32Window) this)
+        TaskDialog taskDialog = new TaskDialog(this)
         {
           Title = this.LoadingErrorAlertTitle,
           MainInstruction = this.LoadingErrorMainInstruction,
