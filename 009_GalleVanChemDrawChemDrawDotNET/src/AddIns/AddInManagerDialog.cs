@@ -83,6 +83,7 @@ namespace GalleVan.ChemDraw.ChemDrawDotNET.AddIns
             AddInCLR moved = addIns[sourceIndex];
             addIns.RemoveAt(sourceIndex);
             addIns.Insert(destinationIndex, moved);
+            UpdateRemoveButtons();
             AddInOrderChanged?.Invoke(this, sourceIndex, destinationIndex);
         }
 
