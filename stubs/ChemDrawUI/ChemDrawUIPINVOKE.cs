@@ -6,7 +6,6 @@
 // SWIGPendingException for the wrappers to rethrow.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
 
@@ -74,18 +73,9 @@ namespace ChemDrawAddInAPI
 		/// <summary>Runs obabel on the text in one format and answers it in another.</summary>
 		private static string Babel(string input, string from, string to)
 		{
-			ProcessStartInfo psi = new ProcessStartInfo("obabel", "-i" + from + " -o" + to + (to == "mol" ? " --gen2D" : ""))
-			{ UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
-			using (Process p = Process.Start(psi))
-			{
-				var errors = p.StandardError.ReadToEndAsync();
-				p.StandardInput.Write(input);
-				p.StandardInput.Close();
-				string output = p.StandardOutput.ReadToEnd();
-				p.WaitForExit();
-				if (output.Trim().Length == 0 || errors.Result.Contains("Open Babel Error")) throw new FormatException("The structure could not be read as " + from + ": " + errors.Result.Trim());
-				return output;
-			}
+			string output = ObabelBridge.ObabelProcess.Run("-i" + from + " -o" + to + (to == "mol" ? " --gen2D" : ""), input, out string errors, out int exitCode);
+			if (output.Trim().Length == 0 || errors.Contains("Open Babel Error")) throw new FormatException("The structure could not be read as " + from + ": " + errors.Trim());
+			return output;
 		}
 
 		private static void Add(HandleRef doc, string text, string format)
