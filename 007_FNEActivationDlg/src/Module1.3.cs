@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Dundas.Charting.WinControl;
+using System.Windows.Forms.DataVisualization.Charting;
 using NativeLayouts;
 
 internal unsafe partial class Module1

@@ -72,7 +72,7 @@ internal unsafe partial class Module1
     for (int index = 0; index < count; index++)
     {
       DataPoint point = points[index];
-      SetPointSelected(GetPointWrapper(d, point), bSelect);
+      SetPointSelected(FindPointWrapper(d, point), bSelect);
     }
   }
 
@@ -180,7 +180,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void UpdatePointMarkerImage(ChartPoints* d, DataPoint dundasPt, [MarshalAs(UnmanagedType.U1)] bool newVal)
   {
-    ChartPoint* wrapper = GetPointWrapper(d, dundasPt);
+    ChartPoint* wrapper = FindPointWrapper(d, dundasPt);
     DataPointHandle* primary = (DataPointHandle*)((byte*)d + 60);
     string markerImage;
     if (newVal)

@@ -118,8 +118,8 @@ internal partial class Module1
             int nLegendIndex = pImages.IndexOf("PicLegend");
             if (nLegendIndex != -1)
             {
-                Axis pXAxis = ResolveAxisHandle((dh*)((byte*)xAxis + 36));
-                Axis pYAxis = ResolveAxisHandle((dh*)((byte*)yAxis + 36));
+                Axis pXAxis = ResolveAxisHandle((AxisHandle*)((byte*)xAxis + 36));
+                Axis pYAxis = ResolveAxisHandle((AxisHandle*)((byte*)yAxis + 36));
 
                 RectangleF rect = new RectangleF();
                 Image pLogo = pImages[nLegendIndex].Image;
@@ -561,7 +561,7 @@ internal partial class Module1
     {
         uint size = *(uint*)((byte*)_Right + 16);
         sbyte* data = 16u <= *(uint*)((byte*)_Right + 20) ? *(sbyte**)_Right : (sbyte*)_Right;
-        return AssignStringCopy(d, data, size);
+        return AssignChars(d, data, size);
     }
 
     internal unsafe static void DestroyStdHq(std.hq* d)

@@ -30,12 +30,12 @@ internal static partial class Module1
     internal static unsafe void SetStatisticsWindowSize(CChartStatistics* statistics, short newVal) => SetStatisticsWindowSizeValue(*(ChartStatistics**)statistics, newVal);
     internal static unsafe void SetStatisticsMinimumPoints(CChartStatistics* statistics, short newVal) => SetStatisticsMinimumPointsValue(*(ChartStatistics**)statistics, newVal);
     internal static unsafe int GetPointIndex(CChartPoint* point) => GetPointLeft(*(ChartPoint**)point);
-    internal static unsafe void SetPointColor(CChartPoint* point, uint newVal) => SetPointColor(*(ChartPoint**)point, newVal);
+    internal static unsafe void SetPointColor(CChartPoint* point, uint newVal) => SetPointWrapperColor(*(ChartPoint**)point, newVal);
     internal static unsafe void ResetPointFormat(CChartPoint* point) => SyncPointColor(*(ChartPoint**)point);
     internal static unsafe void SetPointIsVisible(CChartPoint* point, int newVal) => SetPrimaryPoint(*(ChartPoint**)point, newVal != 0);
     internal static unsafe int GetPointIsVisible(CChartPoint* point) => IsPointSelected(*(ChartPoint**)point) ? 1 : 0;
     internal static unsafe void SetPointIsHighlighted(CChartPoint* point, int newVal) => SetPointSelected(*(ChartPoint**)point, newVal != 0);
-    internal static unsafe int GetPointIsHighlighted(CChartPoint* point) => IsPointHighlighted(*(ChartPoint**)point) ? 1 : 0;
+    internal static unsafe int GetPointIsHighlighted(CChartPoint* point) => IsPrimaryPoint(*(ChartPoint**)point) ? 1 : 0;
     internal static unsafe void SetPointIsEmptyValue(CChartPoint* point, int newVal) => SetPointVisible(*(ChartPoint**)point, newVal != 0);
     internal static unsafe double GetPointXValue(CChartPoint* point) => GetPointXValue(*(ChartPoint**)point);
     internal static unsafe int GetPointsCount(CChartPoints* points)
@@ -97,7 +97,7 @@ internal static partial class Module1
                 delete((void*)initialized, 4U);
         }
     }
-    internal static unsafe void ClearPoints(CChartPoints* points) => RemoveAllPoints(*(ChartPoints**)((byte*)points + 4));
+    internal static unsafe void ClearPoints(CChartPoints* points) => ClearPoints(*(ChartPoints**)((byte*)points + 4));
     internal static unsafe void ApplyFilterRescale(CChartFilters* filters, bool bRescale) => ApplyFilters(*(ChartFilters**)filters, bRescale);
     internal static unsafe CWnd* GetChartWindowHandle(CChart* chart) => *(CWnd**)chart;
     internal static unsafe void SetChartBackColor(CChart* chart, uint newVal) => SetBackColor(*(CChartCtrl**)chart, newVal);
@@ -707,7 +707,7 @@ internal static partial class Module1
     }
     internal static unsafe DataPoint GetDataPointFromPoint(ChartPoints* points, DataPoint dundasPt)
     {
-        ChartPoint* chartPoint = FindChartPoint(points, dundasPt);
+        ChartPoint* chartPoint = FindPointWrapper(points, dundasPt);
         var dataPoints = GetSeriesFromHandle((SeriesHandle*)((byte*)points + 56)).Points;
         int num = *(int*)((byte*)chartPoint + 60);
         // A stored index of -1 means the point has no matching DataPoint, and null is returned.

@@ -75,9 +75,26 @@ namespace NetworkYelling
         public bool Failed;
         public static System.Timers.Timer m_timerYell;
 
+        /// <summary>
+        /// Announces the serial number to the group at once, then on every tick of the timer.
+        /// </summary>
         public NetworkYelling()
         {
-
+            try
+            {
+                m_port = m_portBase + m_appCode;
+                m_ipaddress = IPAddress.Parse(m_ipAddressString);
+                m_endpoint = new IPEndPoint(m_ipaddress, m_port);
+                m_udpclient = new UdpClient();
+                m_timerYell = new System.Timers.Timer(m_yellInterval);
+                m_timerYell.Elapsed += YellEvent;
+                m_timerYell.Start();
+                Send();
+            }
+            catch (SocketException)
+            {
+                Failed = true;
+            }
         }
 
         public static void YellEvent(Object obj, System.Timers.ElapsedEventArgs e)
