@@ -72,13 +72,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A product and level are validated by a parent product and level of the same family and the
-    /// same level; AnyProduct and AnyLev in the parent match any.
+    /// A product and level are validated by a parent product of the same family (or the same
+    /// product) and the same level; AnyProduct and AnyLev in the parent match any.
     /// </summary>
     internal static bool IsValidatedBy(ProdCode prod, LevCode lev, ProdCode potentialParentProd, LevCode potentialParentLev)
     {
-        return (potentialParentProd == ProdCode.AnyProduct || ProductCodeToProductFamilyCode(prod) == ProductCodeToProductFamilyCode(potentialParentProd))
-            && (potentialParentLev == LevCode.AnyLev || lev == potentialParentLev);
+        ProdCode family = ProductCodeToProductFamilyCode(prod);
+        bool productMatches = potentialParentProd == ProdCode.AnyProduct || prod == potentialParentProd
+            || (family != ProdCode.AnyProduct && family == ProductCodeToProductFamilyCode(potentialParentProd));
+        return productMatches && (potentialParentLev == LevCode.AnyLev || lev == potentialParentLev);
     }
 
     /// <summary>The C runtime's _isnan, which the module calls and Mono's C library does not export.</summary>

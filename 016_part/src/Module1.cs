@@ -85,29 +85,29 @@ internal partial class Module1
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   [return: MarshalAs(UnmanagedType.U1)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe bool cmc(std.ios_base* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe int cmd(std.ios_base* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe long cme(std.ios_base* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe long cme(std.ios_base* p0, long p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int cmg(std.fy* p0, sbyte p1);
@@ -115,53 +115,53 @@ internal partial class Module1
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe std.fo* cmh(std.fo* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe std.fo* cmi(std.fo* p0, sbyte p1);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe sbyte cmj(std.fq* p0, sbyte p1);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe sbyte cmk(std.fq* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe std.fy* cml(std.fq* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cmm(std.fq* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe long cmn(std.fy* p0, sbyte* p1, long p2);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cmo(std.fo* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.fo* cmp(std.fq* p0);
@@ -172,7 +172,7 @@ internal partial class Module1
   /// pointer off by the argument size after every call. The U1 return marshalling applies here for
   /// the same one-byte bool reason.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -185,24 +185,24 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe uint GetModuleFileNameW(HINSTANCE__* p0, char* p1, uint p2);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern int __CxxQueryExceptionSize();
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
@@ -213,24 +213,24 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void cmr(sbyte* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cms(sbyte* p0);
 
@@ -238,7 +238,7 @@ internal partial class Module1
   /// <summary>
   /// Ends the process through the CRT invalid-parameter path and never returns.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern void _invalid_parameter_noinfo_noreturn();
@@ -260,18 +260,18 @@ internal partial class Module1
   /// thrown.
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void __ExceptionPtrCopy(void* p0, void* p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void __ExceptionPtrDestroy(void* p0);
@@ -289,11 +289,11 @@ internal partial class Module1
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
@@ -303,18 +303,18 @@ internal partial class Module1
   /// Correct for overlapping ranges, for example shifting a buffer left by one byte within itself.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.fo* cmf(std.fo* p0, int p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cmu(std.fo* p0);
@@ -322,65 +322,65 @@ internal partial class Module1
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe void cmv(std.fq* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe void cmw(std.fy* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.fo* cmx(std.fo* p0, std.fy* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe std.fq* cmy(std.fq* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe sbyte* cmz(std.fy* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cna(std.fy* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe sbyte* cnb(std.fy* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void cnc(std.fy* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cnd(std.fy* p0, int p1);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe sbyte* cne(std.fy* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe sbyte* cnf(std.fy* p0);
@@ -388,30 +388,30 @@ internal partial class Module1
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe sbyte* cng(std.fy* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe sbyte* cnh(std.fy* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void cna(std.fy* p0, sbyte* p1, sbyte* p2);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe std.fy* cni(std.fy* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe sbyte* cnj(std.fy* p0);
 
@@ -443,7 +443,7 @@ internal partial class Module1
   /// the call of interest.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern uint GetLastError();
 
@@ -452,7 +452,7 @@ internal partial class Module1
   /// A non-zero p2 makes the copy fail when the target already exists; zero overwrites it. A
   /// non-zero return means success.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int CopyFileA(sbyte* p0, sbyte* p1, int p2);
@@ -462,7 +462,7 @@ internal partial class Module1
   /// Mode 0 tests existence, 2 write permission, 4 read permission and 6 both. The result is 0 when
   /// access is allowed and -1 otherwise, so any non-zero value means "no".
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int _access(sbyte* p0, int p1);
@@ -474,11 +474,11 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int _unlink(sbyte* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int FindClose(void* p0);
@@ -490,7 +490,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe int FindNextFileA(void* p0, _WIN32_FIND_DATAA* p1);
 
 
@@ -498,7 +498,7 @@ internal partial class Module1
   /// Undefined when the two ranges overlap; memmove handles overlap. The uint length limits one
   /// copy to uint.MaxValue bytes.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void* memcpy(void* p0, void* p1, uint p2);
@@ -509,12 +509,12 @@ internal partial class Module1
   /// valid handle must be closed with FindClose, not CloseHandle.
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void* FindFirstFileA(sbyte* p0, _WIN32_FIND_DATAA* p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe uint cno(std.locale.id* p0);
@@ -523,131 +523,131 @@ internal partial class Module1
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   [return: MarshalAs(UnmanagedType.U1)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe bool cnp(std.codecvt_base* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe void cnq(std.fk* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe void cnr(std.fm* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe long cns(std.fy* p0, sbyte* p1, long p2);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe long cnt(std.fy* p0, sbyte* p1, long p2);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.fk* cnu(std.fk* p0, std.fy* p1, int p2);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.fm* cnv(std.fm* p0, std.fy* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe long cnw(std.fy* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void cnx(std.fy* p0, int p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe long cny(std.fy* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe sbyte* cnz(std.fy* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe sbyte* coa(std.fy* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int cob(std.fz* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int coc(std.fz* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void cod(std.fy* p0, sbyte** p1, sbyte** p2, int* p3, sbyte** p4, sbyte** p5, int* p6);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   internal static extern unsafe void cod(std.fy* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe std.locale* coe(std.fy* p0, std.locale* p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int cof(std.fz* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.fo* cmf(std.fo* p0, std.fy* p1);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe uint cog(std.locale.facet** p0, std.locale* p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int _get_stream_buffer_pointers(_iobuf* p0, sbyte*** p1, sbyte*** p2, int** p3);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int _fseeki64(_iobuf* p0, long p1, int p2);
@@ -663,7 +663,7 @@ internal partial class Module1
   /// up to 40 bytes and returns at most 10, and a trailing partial item is not counted. A short
   /// count means end of file or an error.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
@@ -674,13 +674,13 @@ internal partial class Module1
   internal static extern unsafe int coh(std.ez* p0, std.ez* p1, std.ez* p2, cs.csMatchCase p3, cs.csWholeWordOnly p4, sbyte* p5, int p6);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int fsetpos(_iobuf* p0, long* p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void* memset(void* p0, int p1, uint p2);
@@ -692,7 +692,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int ungetc(int p0, _iobuf* p1);
 
 
@@ -702,7 +702,7 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int setvbuf(_iobuf* p0, sbyte* p1, int p2, uint p3);
 
 
@@ -712,14 +712,14 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int fgetpos(_iobuf* p0, long* p1);
 
 
   /// <summary>
   /// Like fread, it returns items written, not bytes. A count below p2 means the write failed.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
@@ -730,14 +730,14 @@ internal partial class Module1
   /// every other thread that uses the stream.
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void _lock_file(_iobuf* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void _unlock_file(_iobuf* p0);
 
 
@@ -752,48 +752,48 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int fgetc(_iobuf* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe _iobuf* coj(sbyte* p0, int p1, int p2);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe std.locale._Locimp* cok();
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe std._Lockit* col(std._Lockit* p0, int p1);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void com(std._Lockit* p0);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int fclose(_iobuf* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int fflush(_iobuf* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int fputc(int p0, _iobuf* p1);
 
@@ -802,26 +802,26 @@ internal partial class Module1
   /// Clamps to long.MinValue or long.MaxValue on overflow. *p1 receives the first character not
   /// parsed, so a caller can reject trailing text.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe long _strtoi64(sbyte* p0, sbyte** p1, int p2);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int con(std.ios_base* p0, int p1, int p2);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe long coo(std.ios_base* p0, long p1);
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe std.fo* cmf(std.fo* p0, double p1);
 
@@ -829,7 +829,7 @@ internal partial class Module1
   /// <summary>
   /// Both parts keep the sign of p0: for -2.5 the result is -0.5 and *p1 receives -2.0.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe double modf(double p0, double* p1);
@@ -846,7 +846,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void* malloc(uint p0);
 
 
@@ -932,7 +932,7 @@ internal partial class Module1
   /// Call only when no thread owns or waits on the section. The structure must be initialised again
   /// before any further use.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -940,7 +940,7 @@ internal partial class Module1
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe void free(void* p0);
 
 
@@ -994,7 +994,7 @@ internal partial class Module1
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe uint strlen(sbyte* p0);
 
@@ -1055,7 +1055,7 @@ internal partial class Module1
   /// buffer has to be set to zero afterwards. Shorter sources are padded with zeros up to p2.
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe sbyte* strncpy(sbyte* p0, sbyte* p1, uint p2);
 
@@ -1071,7 +1071,7 @@ internal partial class Module1
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int strcmp(sbyte* p0, sbyte* p1);
 
@@ -1141,7 +1141,7 @@ internal partial class Module1
   /// example, tm_mday 32 in January comes back as 1 February with tm_mon advanced. It returns -1
   /// when the time cannot be represented, so test for -1 before using the result in _difftime64.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe long _mktime64(tm* p0);
@@ -1172,7 +1172,7 @@ internal partial class Module1
   internal static extern unsafe int FlcProcessTrialLicenseData(flcLicensing* p0, byte* p1, uint p2, flcError* p3);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1182,7 +1182,7 @@ internal partial class Module1
   /// Must succeed before any EnterCriticalSection on the same structure. The spin count in p1 only
   /// matters on multi-processor machines.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int InitializeCriticalSectionAndSpinCount(_RTL_CRITICAL_SECTION* p0, uint p1);
@@ -1235,7 +1235,7 @@ internal partial class Module1
   /// The structure is re-entrant for its owning thread. Each Enter needs one LeaveCriticalSection
   /// on that same thread before other threads can acquire it.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -1265,7 +1265,7 @@ internal partial class Module1
   /// Returns p0 minus p1 in seconds as a double. For example, (1000, 400) gives 600.0 and (400,
   /// 1000) gives -600.0, so the argument order decides the sign.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern double _difftime64(long p0, long p1);
@@ -1292,7 +1292,7 @@ internal partial class Module1
   /// fault in debug builds.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern int islower(int p0);
 
@@ -1302,7 +1302,7 @@ internal partial class Module1
   /// _strtoi64 when invalid input must be detected.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int atol(sbyte* p0);
 
@@ -1311,7 +1311,7 @@ internal partial class Module1
   /// Returns the process default heap. That handle is never destroyed, so it must not be passed to
   /// HeapDestroy.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void* GetProcessHeap();
@@ -1328,7 +1328,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe void* HeapAlloc(void* p0, uint p1, uint p2);
 
 
@@ -1337,7 +1337,7 @@ internal partial class Module1
   /// gives 10. When it is too small, the return is the size needed including the terminator, so any
   /// return of p1 or more means nothing usable was written.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe uint GetWindowsDirectoryA(sbyte* p0, uint p1);
@@ -1354,7 +1354,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe HINSTANCE__* ShellExecuteA(HWND__* p0, sbyte* p1, sbyte* p2, sbyte* p3, sbyte* p4, int p5);
 
 
@@ -1363,7 +1363,7 @@ internal partial class Module1
   /// 10. On overflow the result clamps to 4294967295. With no digits it returns 0 and sets *p1 to
   /// p0, which is the only way to tell that case from a real zero.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe uint strtoul(sbyte* p0, sbyte** p1, int p2);
@@ -1375,7 +1375,7 @@ internal partial class Module1
   /// is not wanted.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int GetVolumeInformationA(sbyte* p0, sbyte* p1, uint p2, uint* p3, uint* p4, uint* p5, sbyte* p6, uint p7);
 
@@ -1385,7 +1385,7 @@ internal partial class Module1
   /// required size to *p4. The usual pattern is to call once, allocate *p4 bytes and call again.
   /// The reserved argument p2 must be null, and ERROR_NO_DATA (232) means no adapters matched.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe uint GetAdaptersAddresses(uint p0, uint p1, void* p2, _IP_ADAPTER_ADDRESSES_LH* p3, uint* p4);
@@ -1421,7 +1421,7 @@ internal partial class Module1
   /// int. Characters without an upper-case form come back unchanged.
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern int toupper(int p0);
 
@@ -1429,7 +1429,7 @@ internal partial class Module1
   /// <summary>
   /// Rounds toward positive infinity, so 2.1 gives 3.0 and -2.5 gives -2.0.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern double ceil(double p0);
@@ -1444,7 +1444,7 @@ internal partial class Module1
   /// p2 must come from HeapAlloc on heap p0. Returns zero on failure.
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int HeapFree(void* p0, uint p1, void* p2);
 
@@ -1473,7 +1473,7 @@ internal partial class Module1
   /// When the user previously ticked the "don't show again" box for value name p5, no dialog
   /// appears and p4 is returned unchanged. p4 must therefore be a result the caller can act on.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int SHMessageBoxCheckA(HWND__* p0, sbyte* p1, sbyte* p2, uint p3, int p4, sbyte* p5);
@@ -1485,14 +1485,14 @@ internal partial class Module1
   /// ungetc pushback.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int fseek(_iobuf* p0, int p1, int p2);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe _iobuf* fopen(sbyte* p0, sbyte* p1);
 
 
@@ -1500,7 +1500,7 @@ internal partial class Module1
   /// Returns a 32-bit offset, so positions past int.MaxValue (about 2 GB) cannot be reported and
   /// the call returns -1. _fseeki64 takes a 64-bit offset.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int ftell(_iobuf* p0);
@@ -1513,7 +1513,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe int CoInitializeEx(void* p0, uint p1);
 
 
@@ -1523,7 +1523,7 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
 
@@ -1533,14 +1533,14 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe void VariantInit(tagVARIANT* p0);
 
 
   /// <summary>
   /// Returns null on success and the original handle on failure.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void* LocalFree(void* p0);
@@ -1549,7 +1549,7 @@ internal partial class Module1
   /// <summary>
   /// A null argument is allowed and does nothing.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe void SysFreeString(char* p0);
@@ -1561,7 +1561,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe char* SysAllocString(char* p0);
 
 
@@ -1569,7 +1569,7 @@ internal partial class Module1
   /// Clears p0 before copying into it, so p0 must already be initialised. A BSTR in p1 is
   /// duplicated rather than shared.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
@@ -1582,11 +1582,11 @@ internal partial class Module1
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern unsafe int CoSetProxyBlanket(IUnknown* p0, uint p1, uint p2, char* p3, uint p4, uint p5, void* p6, uint p7);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int CoCreateInstance(_GUID* p0, IUnknown* p1, uint p2, _GUID* p3, void** p4);
@@ -1598,7 +1598,7 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern void CoUninitialize();
 
 
@@ -1614,20 +1614,20 @@ internal partial class Module1
   /// Releases any BSTR, interface or array the VARIANT owns and sets its type to VT_EMPTY, so a
   /// repeated clear has no further effect.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe int VariantClear(tagVARIANT* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
 
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void** __current_exception_context();
 
@@ -1635,13 +1635,13 @@ internal partial class Module1
   /// <summary>
   /// Neither terminate nor abort returns. No cleanup after these calls runs.
   /// </summary>
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern void terminate();
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void** __current_exception();
@@ -1657,7 +1657,7 @@ internal partial class Module1
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern void _cexit();
 
 
@@ -1666,11 +1666,11 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   internal static extern void Sleep(uint p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern void abort();
@@ -1690,7 +1690,7 @@ internal partial class Module1
   internal static extern _crt_argv_mode _get_startup_argv_mode();
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern int _set_fmode(int p0);
@@ -1702,7 +1702,7 @@ internal partial class Module1
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe char** _get_initial_wide_environment();
 
@@ -1712,12 +1712,12 @@ internal partial class Module1
   /// incremented, so the handle must never reach FreeLibrary.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern unsafe HINSTANCE__* GetModuleHandleW(char* p0);
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern int _configure_wide_argv(_crt_argv_mode p0);
@@ -1732,7 +1732,7 @@ internal partial class Module1
   /// The result is the previous mode, which can be passed back later to restore it.
   /// </summary>
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern int _configthreadlocale(int p0);
 
@@ -1743,7 +1743,7 @@ internal partial class Module1
 
 
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   internal static extern void _set_app_type(_crt_app_type p0);
 
@@ -1755,11 +1755,11 @@ internal partial class Module1
 
   [SuppressUnmanagedCodeSecurity]
   [MethodImpl(MethodImplOptions.Unmanaged)]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern unsafe int* __p__commode();
 
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe int _seh_filter_exe(uint p0, _EXCEPTION_POINTERS* p1);
@@ -1770,6 +1770,6 @@ internal partial class Module1
   /// </summary>
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport(NativeHalf, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   internal static extern int _set_new_mode(int p0);
 }

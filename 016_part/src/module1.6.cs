@@ -665,7 +665,7 @@ internal partial class Module1
             {
                 *(nint*)((nint)e + 4) = 0;
                 *(nint*)((nint)e + 8) = 1;
-                *(nint*)e = SysAllocString(s);
+                *(nint*)e = (nint)SysAllocString(s);
                 if (*(nint*)e == 0 && s != null)
                 {
                     _com_issue_error(-2147024882);
@@ -721,7 +721,7 @@ internal partial class Module1
     {
         *(nint*)((nint)d + 4) = 0;
         *(nint*)((nint)d + 8) = 1;
-        *(nint*)d = cou(s);
+        *(nint*)d = (nint)cou(s);
         return d;
     }
     /// <summary>
@@ -732,7 +732,7 @@ internal partial class Module1
     {
         *(nint*)((nint)d + 4) = 0;
         *(nint*)((nint)d + 8) = 1;
-        *(nint*)d = SysAllocString(s);
+        *(nint*)d = (nint)SysAllocString(s);
         if (*(nint*)d == 0 && s != null)
         {
             _com_issue_error(-2147024882);
@@ -776,12 +776,12 @@ internal partial class Module1
     {
         if (*(nint*)d != 0)
         {
-            SysFreeString(*(nint*)d);
+            SysFreeString((char*)*(nint*)d);
             *(nint*)d = 0;
         }
         if (*(nint*)((nint)d + 4) != 0)
         {
-            cmt(*(nint*)((nint)d + 4));
+            cmt((void*)*(nint*)((nint)d + 4));
             *(nint*)((nint)d + 4) = 0;
         }
     }
