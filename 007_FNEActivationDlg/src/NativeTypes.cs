@@ -5,6 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 public enum ActivationReturnValue { InvalidActivationKey = -1, Activated = 0, Quit = 1 }
+// The three features' products and levels take the values that 016 writes for the same features
+// (ChemDraw 0, ChemDrawProfessional 30, EvneRexProfessional 31; Professional 1, Prime 2).
 internal enum ProdCode { Unknown = -1, ChemDraw = 0, Prod1 = 1, Prod2 = 2, Prod3 = 3, EvneRex = 4, Prod5 = 5, Prod6 = 6, Prod8 = 8, Prod9 = 9, Prod10 = 10, Prod11 = 11, Prod12 = 12, Prod13 = 13, Prod14 = 14, Prod15 = 15, Prod16 = 16, Prod17 = 17, Prod18 = 18, Prod19 = 19, Prod20 = 20, Prod21 = 21, Prod22 = 22, Prod23 = 23, Prod24 = 24, Prod25 = 25, Prod26 = 26, Prod27 = 27, Prod28 = 28, Prod29 = 29, ChemDrawProfessional = 30, EvneRexProfessional = 31, Prod32 = 32, Prod33 = 33, Prod90 = 90 }
 internal enum LevCode { Unknown, Professional, Prime }
 internal enum OfficeVer { VerUnknown, Ver35, Ver40, Ver45, Ver50, Ver60, Ver70, Ver80, Ver90, Ver100, Ver110, Ver120, Ver130, Ver140, Ver150, Ver160, Ver170, Ver180, Ver190, Ver200, Ver210, Ver220 }

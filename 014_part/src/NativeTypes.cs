@@ -6,6 +6,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 internal enum ActivationReturnValue { InvalidActivationKey = -1, Activated = 0, Quit = 1 }
+// The three features' products and levels take the values that 016 writes for the same features
+// (Office 0, PowerPointRuntime 30, AccessRuntime 31; Pro 1, Prime 2).
 internal enum ProdCode { AnyProduct = -1, Office = 0, OtherProduct = 1, Word = 2, Excel = 3, PowerPoint = 4, Access = 5, Outlook = 6, Publisher = 7, Project = 8, Visio = 9, OneNote = 10, InfoPath = 11, FrontPage = 12, SharePointDesigner = 13, Groove = 14, Lync = 15, Skype = 16, Teams = 17, Yammer = 18, Sway = 19, Forms = 20, Flow = 21, Planner = 22, Stream = 23, Delve = 24, Works = 25, PrinterDriver = 26, WordRuntime = 27, ExcelRuntime = 28, AccessDevel = 29, PowerPointRuntime = 30, AccessRuntime = 31, PrinterDriverRuntime = 32, OfficeLegacyBulk = 33 }
 internal enum LevCode { AnyLev = -1, Standard, Pro, Prime }
 internal enum OfficeVer { OfficeXP, Office2000, Office2003, Office2007, Office2010, Office2013, Office2016, Office2019, Office2021, Office2024, Office2025, Office2026, Office2027, Office2028, Office2029, Office2030, Office2031, Office2032, Office2033, Office2034, Office2035, OfficeLatest }

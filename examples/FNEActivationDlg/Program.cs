@@ -1,9 +1,9 @@
 // Example for 007, doing the native host's part: runs the activation check (it refuses, so the
 // dialog is needed), builds the user and product records the host hands in, shows the activation
 // dialog, types the code given and presses Activate, and prints what the host reads back; writes
-// the offline registration pages into the temporary folder; starts the serial announcer on loopback and
-// receives its message. With --accept the message boxes and the dialog are closed once shown,
-// standing in for the user.
+// the offline registration pages into the temporary folder; starts the serial announcer on
+// loopback, announces once and receives the message. With --accept the message boxes and the
+// dialog are closed once shown, standing in for the user.
 using System;
 using System.IO;
 using System.Linq;
@@ -89,6 +89,8 @@ static unsafe class Program
 		{
 			receiver.Client.ReceiveTimeout = 5000;
 			NetworkYelling.NetworkYelling yelling = new NetworkYelling.NetworkYelling();
+			// The timer's first tick comes after m_yellInterval; the host announces at once.
+			NetworkYelling.NetworkYelling.Send();
 			IPEndPoint from = null;
 			Console.WriteLine("received: " + Encoding.ASCII.GetString(receiver.Receive(ref from)));
 			Console.WriteLine("Failed = " + yelling.Failed);

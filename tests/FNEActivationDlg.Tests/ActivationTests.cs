@@ -126,6 +126,7 @@ namespace FNEActivationDlg.Tests
 			{
 				receiver.Client.ReceiveTimeout = 5000;
 				NetworkYelling.NetworkYelling yelling = new NetworkYelling.NetworkYelling();
+				NetworkYelling.NetworkYelling.Send();
 				IPEndPoint from = null;
 				string message = Encoding.ASCII.GetString(receiver.Receive(ref from));
 				NetworkYelling.NetworkYelling.m_timerYell.Stop();

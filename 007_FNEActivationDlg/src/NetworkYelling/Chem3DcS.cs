@@ -76,7 +76,8 @@ namespace NetworkYelling
         public static System.Timers.Timer m_timerYell;
 
         /// <summary>
-        /// Announces the serial number to the group at once, then on every tick of the timer.
+        /// Opens the client to the group's endpoint and starts the timer whose ticks announce the
+        /// serial number.
         /// </summary>
         public NetworkYelling()
         {
@@ -89,7 +90,6 @@ namespace NetworkYelling
                 m_timerYell = new System.Timers.Timer(m_yellInterval);
                 m_timerYell.Elapsed += YellEvent;
                 m_timerYell.Start();
-                Send();
             }
             catch (SocketException)
             {
