@@ -79,18 +79,22 @@ internal partial class Module1
         }
     }
 
+    /// <summary>The security key of a version, which holds the keys of its products.</summary>
+    private static string SecurityKeyPath(OfficeVer ver)
+    {
+        return ActivationKeyPath + "\\" + VersionCodeToVersionDouble(ver).ToString("0.0", CultureInfo.InvariantCulture) + "\\Security";
+    }
+
     /// <summary>The key under which a product, level, version and index keep their security values.</summary>
     internal static string CreateSecurityKeyString(ProdCode prod, LevCode lev, OfficeVer ver, int idx)
     {
-        string version = VersionCodeToVersionDouble(ver).ToString("0.0", CultureInfo.InvariantCulture);
-        return ActivationKeyPath + "\\" + version + "\\Security\\" + (int)prod + "." + (int)lev + "." + idx;
+        return SecurityKeyPath(ver) + "\\" + (int)prod + "." + (int)lev + "." + idx;
     }
 
     /// <summary>The security key of a version (HKCU first), or null when it does not exist.</summary>
     internal static RegistryKey OpenFNECallHomeSecurityKey(OfficeVer ver)
     {
-        string version = VersionCodeToVersionDouble(ver).ToString("0.0", CultureInfo.InvariantCulture);
-        return OpenSubkeyIfDataExists(ActivationKeyPath + "\\" + version + "\\Security", true);
+        return OpenSubkeyIfDataExists(SecurityKeyPath(ver), true);
     }
 
     /// <summary>
