@@ -18,14 +18,14 @@ namespace DriverHost
 			this.path = path;
 		}
 
-		/// <summary>The structure in the file, or null when the file is not a molfile.</summary>
+		/// <summary>The structure in the file, or null when the file cannot be read or is not a molfile.</summary>
 		public CEXML GetStructure()
 		{
 			try
 			{
 				return new CEXML(Read(File.ReadAllLines(path)).ToString(SaveOptions.DisableFormatting));
 			}
-			catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentOutOfRangeException)
+			catch (Exception e) when (e is IOException || e is FormatException || e is IndexOutOfRangeException || e is ArgumentOutOfRangeException)
 			{
 				return null;
 			}

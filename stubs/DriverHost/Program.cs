@@ -1,7 +1,7 @@
 // Stand-in for the native desktop host that loads the drivers: a console host that creates each
 // driver of an assembly the way the host does, hands it the structure read from a molfile, runs
-// the compute sequence (for a command, when one is named) and prints the properties, commands and
-// results.
+// the compute sequence (for a command, when one is named and the driver enables it) and prints the
+// properties, commands and results.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -64,6 +64,14 @@ namespace DriverHost
 				list.LoadXml(commands.Xml());
 				foreach (XmlElement c in list.DocumentElement.ChildNodes)
 					Console.WriteLine("  command: " + c.InnerText);
+			}
+			bool enable = true, check;
+			if (command != null)
+				driver.UpdateCommand(agent, command, out enable, out check);
+			if (!enable)
+			{
+				Console.WriteLine("  command " + command + " is not available");
+				return false;
 			}
 			if (!driver.CanCompute || (command == null && driver.Properties().Count == 0))
 			{
