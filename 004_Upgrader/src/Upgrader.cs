@@ -121,10 +121,12 @@ namespace Upgrader
             // write to file
             foreach (FullLineStructure methodInfo in parsedFullLines)
             {
+                // The code is written first: a failed property change adds its note while it is written.
+                string codeString = methodInfo.ToCodeString();
                 string cmts = methodInfo.Comments;
                 // Comments go after the code on the same line; a failed property change adds its
                 // note on a new line.
-                sw.WriteLine((cmts.Length > 0 ? methodInfo.ToCodeString() + " " + cmts : methodInfo.ToCodeString()));
+                sw.WriteLine((cmts.Length > 0 ? codeString + " " + cmts : codeString));
             }
             sw.Close();
             return 0;

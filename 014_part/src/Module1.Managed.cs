@@ -73,14 +73,13 @@ internal partial class Module1
 
     /// <summary>
     /// A product and level are validated by a parent product of the same family (or the same
-    /// product) and the same level; AnyProduct and AnyLev in the parent match any.
+    /// product) and the same level, as in 016.
     /// </summary>
     internal static bool IsValidatedBy(ProdCode prod, LevCode lev, ProdCode potentialParentProd, LevCode potentialParentLev)
     {
         ProdCode family = ProductCodeToProductFamilyCode(prod);
-        bool productMatches = potentialParentProd == ProdCode.AnyProduct || prod == potentialParentProd
-            || (family != ProdCode.AnyProduct && family == ProductCodeToProductFamilyCode(potentialParentProd));
-        return productMatches && (potentialParentLev == LevCode.AnyLev || lev == potentialParentLev);
+        bool productMatches = prod == potentialParentProd || (family != ProdCode.AnyProduct && family == ProductCodeToProductFamilyCode(potentialParentProd));
+        return productMatches && lev == potentialParentLev;
     }
 
     /// <summary>The C runtime's _isnan, which the module calls and Mono's C library does not export.</summary>

@@ -72,7 +72,7 @@ namespace ChemScriptNative
 		internal static string StructureData_ReadFile__SWIG_1(HandleRef self, string path) { return Replace(M(self), File.ReadAllText(path), Formats.FromExtension(path)); }
 		internal static string ChemicalData_WriteData__SWIG_0(HandleRef self, string mimeType, bool encoded) { return ChemicalData_WriteData__SWIG_1(self, mimeType); }
 		internal static string ChemicalData_WriteData__SWIG_1(HandleRef self, string mimeType) { return M(self) is Rxn r ? Rxnfile.Write(r) : Formats.Write(M(self), mimeType); }
-		internal static bool ChemicalData_WriteFile__SWIG_0(HandleRef self, string path, string mimeType) { File.WriteAllText(path, Formats.Write(M(self), mimeType) + "\n"); return true; }
+		internal static bool ChemicalData_WriteFile__SWIG_0(HandleRef self, string path, string mimeType) { File.WriteAllText(path, ChemicalData_WriteData__SWIG_1(self, mimeType) + "\n"); return true; }
 		internal static bool ChemicalData_WriteFile__SWIG_1(HandleRef self, string path) { return ChemicalData_WriteFile__SWIG_0(self, path, Formats.FromExtension(path)); }
 		internal static IntPtr ChemicalData_MimeTypes() { return List(new[] { "chemical/x-mdl-molfile", "chemical/x-daylight-smiles", "chemical/x-inchi", "chemical/x-cml", "chemical/x-xyz", "chemical/x-pdb" }); }
 		internal static string ChemicalData_Smiles_get(HandleRef self) { return Formats.Write(M(self), "smiles").Split('\t', ' ')[0]; }
@@ -101,7 +101,7 @@ namespace ChemScriptNative
 
 		// Formula and masses
 		internal static string ChemicalData_Formula__SWIG_0(HandleRef self, bool showCharge) { return ChemicalData_Formula__SWIG_1(self); }
-		internal static string ChemicalData_Formula__SWIG_1(HandleRef self) { return OpenBabel.Descriptor(M(self), "formula"); }
+		internal static string ChemicalData_Formula__SWIG_1(HandleRef self) { return M(self) is Rxn ? ReactionStep_Formula__SWIG_1(self) : OpenBabel.Descriptor(M(self), "formula"); }
 		internal static string ChemicalData_FormulaHTML_get(HandleRef self) { return Regex.Replace(ChemicalData_Formula__SWIG_1(self), @"\d+", "<sub>$0</sub>"); }
 		internal static double StructureData_AverageMass_get(HandleRef self) { return OpenBabel.Number(OpenBabel.Descriptor(M(self), "MW")); }
 		internal static double StructureData_Weight_get(HandleRef self) { return StructureData_AverageMass_get(self); }
@@ -134,7 +134,7 @@ namespace ChemScriptNative
 		// Building and editing
 		internal static IntPtr StructureData_Atoms_get(HandleRef self) { return List(M(self).Atoms); }
 		internal static IntPtr StructureData_Bonds_get(HandleRef self) { return List(M(self).Bonds); }
-		internal static IntPtr StructureData_CreateAtom__SWIG_0(HandleRef self, string element, HandleRef position, int id) { MAtom a = M(self).AddAtom(element); Place(a, position); if (id > 0) a.ID = id; return Out(a); }
+		internal static IntPtr StructureData_CreateAtom__SWIG_0(HandleRef self, string element, HandleRef position, int charge) { MAtom a = M(self).AddAtom(element); Place(a, position); a.Charge = charge; return Out(a); }
 		internal static IntPtr StructureData_CreateAtom__SWIG_1(HandleRef self, string element, HandleRef position) { MAtom a = M(self).AddAtom(element); Place(a, position); return Out(a); }
 		internal static IntPtr StructureData_CreateAtom__SWIG_2(HandleRef self, string element) { return Out(M(self).AddAtom(element)); }
 		private static void Place(MAtom a, HandleRef position) { MPoint p = Handles.Opt<MPoint>(position); if (p != null) { a.X = p.X; a.Y = p.Y; a.Z = p.Z; } }
@@ -298,7 +298,7 @@ namespace ChemScriptNative
 		internal static double ChemicalData_Tanimoto(HandleRef self, HandleRef target)
 		{
 			string both = Formats.Write(M(self), "smiles").Split('\t', ' ')[0] + "\n" + Formats.Write(M(target), "smiles").Split('\t', ' ')[0] + "\n";
-			return OpenBabel.Number(Regex.Match(OpenBabel.Run("smi", both, "-ofpt"), @"Tanimoto from \S+ = (\S+)").Groups[1].Value);
+			return OpenBabel.Number(Regex.Match(OpenBabel.Run("smi", both, "-ofpt"), @"Tanimoto from .* = (\S+)").Groups[1].Value);
 		}
 
 		// The periodic table

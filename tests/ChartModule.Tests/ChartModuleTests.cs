@@ -65,5 +65,16 @@ namespace ChartModule.Tests
 			Module1.isAnotherActivationManagerProcessRunning = false;
 			Assert.Equal(ActivationReturnValue.InvalidActivationKey, Module1.GetActivationResult(check));
 		}
+
+		[Fact]
+		public void AnUnknownSkuValidatesNoProduct()
+		{
+			ProdCode prod;
+			LevCode lev;
+			Module1.SKUToProductAndLevel(SKUActivated.AccessRuntimePro, &prod, &lev);
+			Assert.True(Module1.IsValidatedBy(ProdCode.AccessDevel, LevCode.Pro, prod, lev));
+			Module1.SKUToProductAndLevel(SKUActivated.None, &prod, &lev);
+			Assert.False(Module1.IsValidatedBy(ProdCode.Word, LevCode.Pro, prod, lev));
+		}
 	}
 }

@@ -51,6 +51,9 @@ namespace Dialogs.Tests
 				// A bad URL reaches the error task dialog, whose comctl32 Mono does not have.
 				dialog.ProxyURL = "http://no-such-host.invalid:3128";
 				Assert.Throws<DllNotFoundException>(() => Save(dialog).PerformClick());
+				// A malformed URL takes the same path.
+				dialog.ProxyURL = "://proxy:3128";
+				Assert.Throws<DllNotFoundException>(() => Save(dialog).PerformClick());
 			}
 		}
 

@@ -29,6 +29,27 @@ namespace LanveTec.Tests
         }
 
         [Fact]
+        public void TakesNoLigandNameAsAnAtomType()
+        {
+            LigandDict dict = new LigandDict(Data("twoligands.dat"));
+            dict.LDParse();
+
+            Assert.Equal(new[] { "'N'", "'C'", "'S'" }, dict.atomTypes.Keys);
+            Assert.Equal(5, dict.torsions["'lig2'"]);
+        }
+
+        [Fact]
+        public void KeepsEveryValueOfALongParameterLine()
+        {
+            LigandDict dict = new LigandDict(Data("quaternion.dat"));
+            dict.LDParse();
+
+            Assert.Null(dict.error);
+            Assert.Equal(new float[] { 1, 0, 0, 0 }, dict.gpfParameters["quaternion0"]);
+            Assert.Equal(new float[] { 40, 40, 40 }, dict.gpfParameters["npts"]);
+        }
+
+        [Fact]
         public void KeepsASyntaxErrorWithItsPlaceInError()
         {
             LigandDict dict = new LigandDict(Data("broken.dat"));

@@ -50,22 +50,37 @@ namespace Upgrader.Tests
             Assert.Contains("print(m.Formula())", result);
         }
 
-        [Fact]
-        public void AppliesAMappingRenameAndMethodToProperty()
+        // Upgrades a version 21 script with the test's mapping file and returns the lines written.
+        static string[] UpgradeWithMapping(string script)
         {
             string dir = TempDir();
             File.Copy(Path.Combine(OutDir, "Upgrader.exe"), Path.Combine(dir, "Upgrader.exe"));
             File.Copy(Path.Combine(OutDir, "data", "Upgrade21to22.xml"), Path.Combine(dir, "Upgrade21to22.xml"));
             string inFile = Path.Combine(dir, "old.py");
             string outFile = Path.Combine(dir, "new.py");
-            File.WriteAllText(inFile, "from ChemScript21 import *\nm = StructureData.LoadFile('a.mol')\nf = m.GetFormula()\nLoadFile('b.mol')\n");
+            File.WriteAllText(inFile, "from ChemScript21 import *\n" + script);
 
             Run(dir, inFile, outFile);
 
-            string[] lines = File.ReadAllLines(outFile);
+            return File.ReadAllLines(outFile);
+        }
+
+        [Fact]
+        public void AppliesAMappingRenameAndMethodToProperty()
+        {
+            string[] lines = UpgradeWithMapping("m = StructureData.LoadFile('a.mol')\nf = m.GetFormula()\nLoadFile('b.mol')\n");
+
             Assert.Contains("m = StructureData.ReadFile('a.mol')", lines);
             Assert.Contains("f = m.Formula", lines);
             Assert.Contains("ReadFile('b.mol')", lines);
+        }
+
+        [Fact]
+        public void KeepsTheNoteOfAFailedMethodToPropertyChange()
+        {
+            string[] lines = UpgradeWithMapping("m.SetPair(1, 2)\n");
+
+            Assert.Contains("#Method to property change FAILED.", lines);
         }
 
         [Fact]

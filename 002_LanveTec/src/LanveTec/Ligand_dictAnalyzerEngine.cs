@@ -70,9 +70,8 @@ namespace LanveTec
         }
         public override Node ExitGpf(Production node)
         {
-            // Sized for the three-integer form of GPF; the real-literal form allows any count, and
-            // a fourth value would run past the end of the array.
-            float[] values_array = new float[3];
+            // One slot per value of the line, and at least the three of the three-integer form.
+            float[] values_array = new float[Math.Max(3, node.GetChildCount() - 1)];
             float gpfV = 0;
             valueName = ParseNode(node);            
             int count = node.GetChildCount();
@@ -121,6 +120,8 @@ namespace LanveTec
         public override void EnterKeyL(Production node)
         {
              keyLi = "d";
+             // A new ligand: the previous ligand's key does not apply to its name.
+             keyName = null;
         }
         public override Node ExitStart(Production node)
         {

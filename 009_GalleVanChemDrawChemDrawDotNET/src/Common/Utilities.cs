@@ -30,7 +30,7 @@ namespace GalleVan.ChemDraw.ChemDrawDotNET.Common
 
             Uri uri;
 
-            if (Uri.TryCreate(uriString, UriKind.RelativeOrAbsolute, out uri))
+            if (Uri.TryCreate(uriString, UriKind.Absolute, out uri))
             {
                 try
                 {
