@@ -5,8 +5,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using GalleVan.ChemDraw.ChemDrawDotNET.AddIns;
-using GalleVan.ChemDraw.ChemDrawDotNET.CDDocumentProperties;
 
 internal partial class Module1
 {
@@ -15,54 +13,11 @@ internal partial class Module1
     /// <summary>The native flag that keeps the monomer editor from opening twice.</summary>
     internal static unsafe void* __imp_gDisableMonomerEditor;
 
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf, EntryPoint = "??2@YAPEAX_K@Z")]
-    internal static extern unsafe void* @new(ulong size);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf, EntryPoint = "??3@YAXPEAX_K@Z")]
-    internal static extern unsafe void delete(void* memory, ulong size);
-
-    // Presenters and wrappers of the managed dialogs
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe ChemDrawCloudDialogManaged* InitChemDrawCloudDialogManaged(ChemDrawCloudDialogManaged* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe SmartArrowStructureDataDialogWrapper* InitSmartArrowStructureDataDialogWrapper(SmartArrowStructureDataDialogWrapper* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe AddInManagerDialogWrapper* InitAddInManagerDialogWrapper(AddInManagerDialogWrapper* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe AddInContainerDialogWrapper* InitAddInContainerDialogWrapper(AddInContainerDialogWrapper* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe ReaxysSearchDialogWrapper* InitReaxysSearchDialogWrapper(ReaxysSearchDialogWrapper* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe MonomerLibraryViewerDialogWrapper* InitMonomerLibraryViewerDialogWrapper(MonomerLibraryViewerDialogWrapper* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe DocumentPropertiesDialogWrapper* InitDocumentPropertiesDialogWrapper(DocumentPropertiesDialogWrapper* memory);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe HELMToolbarManaged* InitHelmToolbarManaged(HELMToolbarManaged* memory, ToolBarCollection* collection);
-
-    // Bridges from the managed dialogs' events
-    [SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern void UpdateAddInContainerTitle([MarshalAs(UnmanagedType.IUnknown)] AddInContainerDialog dialog);
-    [SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe AddInManagerDialogWrapper* GetAddInManagerPresenter([MarshalAs(UnmanagedType.IUnknown)] AddInManagerDialog dialog);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe void SetAddInEnabled(AddInManagerDialogWrapper* presenter, ulong rowIndex, [MarshalAs(UnmanagedType.U1)] bool enabled);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe void MoveAddIn(AddInManagerDialogWrapper* presenter, ulong sourceIndex, ulong destinationIndex);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe ReaxysSearchDialogWrapper* GetSearchController();
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe void RunSearch(ReaxysSearchDialogWrapper* controller);
+    // The window subclassing. The allocation, the wrappers' constructors, the bridges from the
+    // dialogs' events and the document properties' readers are in the stand-in
+    // (stubs/ChemDrawManagedNative).
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
     internal static extern unsafe long DispatchSubclassMessage(ulong refData, HWND__* hWnd, uint uMsg, ulong wParam, long lParam);
-
-    // Document properties
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe char* GetPropertyName(DocumentProperty* property);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe char* GetPropertyValue(DocumentProperty* property);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe DocumentPropertyType GetPropertyType(DocumentProperty* property);
-    [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe DocumentPropertyRule GetPropertyFlags(DocumentProperty* property);
 
     /// <summary>A native wide string as a managed one.</summary>
     internal static unsafe string ToManagedString(char* text)

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Windows.Forms;
 using GalleVan.ChemDraw.ChemDrawDotNET.AddIns;
 using GalleVan.ChemDraw.ChemDrawDotNET.CDDocumentProperties;
+using GalleVan.ChemDraw.ChemDrawDotNET.HELM;
+using GalleVan.ChemDraw.ChemDrawDotNET.Reaxys;
 using Xunit;
 
 namespace ChemDrawManaged.Tests
@@ -38,36 +41,79 @@ namespace ChemDrawManaged.Tests
 		}
 
 		[Fact]
-		public void AddInManagerEventsReachTheBridge()
+		public unsafe void AddInManagerEventsReachTheHost()
 		{
-			using (AddInManagerDialog manager = new AddInManagerDialog())
+			PresentableDialog* presenter = Module1.CreateAddInManagerPresenter();
+			using (AddInManagerDialog manager = Module1.GetAddInManagerDialog((DxSurface*)presenter))
 			{
 				manager.AddIns = new List<AddInCLR> { new AddInCLR { Name = "A", Enabled = true }, new AddInCLR { Name = "B" } };
-				List<string> reached = new List<string>();
-				manager.AddInEnabledChanged += (s, row, enabled) => reached.Add(Assert.Throws<DllNotFoundException>(() => Module1.OnAddInEnabledChanged(s, row, enabled)).Message);
-				manager.AddInOrderChanged += (s, from, to) => reached.Add(Assert.Throws<DllNotFoundException>(() => Module1.OnAddInMoved(s, from, to)).Message);
+				Module1.HostCalls.Clear();
 
 				manager.SetEnabled(0, false);
 				manager.MoveAddIn(0, 1);
 
-				// Both calls went on to the native presenter, which is not here.
-				Assert.Equal(2, reached.Count);
-				Assert.All(reached, m => Assert.Contains("ChemDrawManagedNative", m));
+				Assert.Equal(new[] { "SetAddInEnabled(0, False)", "MoveAddIn(0, 1)" }, Module1.HostCalls);
 				Assert.Equal("B", manager.AddIns[0].Name);
-				Assert.False(manager.AddIns[1].Enabled);
 			}
+			Module1.FreeAddInManagerHandle((DxSurface*)presenter);
 		}
 
 		[Fact]
-		public void DocumentPropertyEditsAreValidatedByTypeRuleAndName()
+		public unsafe void AddInContainerTitleReachesTheHostWhenShownAndClosed()
 		{
-			using (DocumentPropertiesDialog dialog = new DocumentPropertiesDialog())
+			PresentableDialog* presenter = Module1.CreateAddInContainerPresenter();
+			AddInContainerDialog container = Module1.GetAddInContainerDialog((BlockLink*)presenter);
+			container.Text = "Reagent Finder";
+			Module1.HostCalls.Clear();
+			container.Show();
+			Application.DoEvents();
+			container.Close();
+			Assert.Equal(new[] { "UpdateAddInContainerTitle(\"Reagent Finder\")", "UpdateAddInContainerTitle(\"Reagent Finder\")" }, Module1.HostCalls);
+			Module1.FreeAddInContainerHandle((BlockLink*)presenter);
+		}
+
+		[Fact]
+		public unsafe void SearchRequestReachesTheHost()
+		{
+			PresentableDialog* presenter = Module1.CreateReaxysSearchPresenter();
+			using (ReaxysSearchDialog search = Module1.GetReaxysSearchDialog((HzTimer*)presenter))
+			{
+				search.Query = "benzene";
+				search.Show();
+				Module1.HostCalls.Clear();
+				((Button)search.AcceptButton).PerformClick();
+				Assert.Equal(new[] { "RunSearch(\"benzene\")" }, Module1.HostCalls);
+			}
+			Module1.FreeReaxysSearchHandle((HzTimer*)presenter);
+		}
+
+		[Fact]
+		public unsafe void HelmToolbarIsRegisteredAndReplaced()
+		{
+			HELMToolbarManaged* toolbar = null;
+			Module1.CreateHelmToolbarManaged((ToolBarCollection*)&toolbar);
+			HELMToolbar first = Module1.GetHelmToolbar((HrResultCache*)toolbar);
+			Assert.NotNull(Module1.GetHelmToolbarState((msclr.HelmToolbarRoot*)toolbar));
+
+			Module1.SetHelmToolbar((msclr.HelmToolbarRoot*)toolbar, null);
+			Assert.True(first.IsDisposed);
+			Assert.Null(Module1.GetHelmToolbarState((msclr.HelmToolbarRoot*)toolbar));
+			Module1.FreeHelmToolbarHandle((HrResultCache*)toolbar);
+		}
+
+		[Fact]
+		public unsafe void DocumentPropertyEditsAreValidatedByTypeRuleAndName()
+		{
+			PresentableDialog* presenter = Module1.CreateDocumentPropertiesPresenter();
+			using (DocumentPropertiesDialog dialog = Module1.GetDocumentPropertiesDialog((HitInfo*)presenter))
 			{
 				dialog.Properties = new[]
 				{
-					new DocumentPropertyCLR("Project", "Alpha", DocumentPropertyType.Text, DocumentPropertyRule.Required),
-					new DocumentPropertyCLR("Batch", "12", DocumentPropertyType.WholeNumber, DocumentPropertyRule.Recommended),
+					Module1.CreateDocumentPropertyInfo(Module1.NewDocumentProperty("Project", "Alpha", DocumentPropertyType.Text, DocumentPropertyRule.Required)),
+					Module1.CreateDocumentPropertyInfo(Module1.NewDocumentProperty("Batch", "12", DocumentPropertyType.WholeNumber, DocumentPropertyRule.Recommended)),
 				};
+				Assert.Equal(DocumentPropertyType.WholeNumber, dialog.Properties[1].Type);
+				Assert.Equal("12", dialog.Properties[1].Value);
 				dialog.MessageTextNeeded += (s, type) => "message: " + type;
 
 				Assert.Equal(DocumentPropertyValidationResult.ValidationOK, dialog.Edit(1, "Batch", "13"));
