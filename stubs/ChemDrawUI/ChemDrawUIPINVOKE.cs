@@ -73,9 +73,7 @@ namespace ChemDrawAddInAPI
 		/// <summary>Runs obabel on the text in one format and answers it in another.</summary>
 		private static string Babel(string input, string from, string to)
 		{
-			string output = ObabelBridge.ObabelProcess.Run("-i" + from + " -o" + to + (to == "mol" ? " --gen2D" : ""), input, out string errors, out int exitCode);
-			if (output.Trim().Length == 0 || errors.Contains("Open Babel Error")) throw new FormatException("The structure could not be read as " + from + ": " + errors.Trim());
-			return output;
+			return ObabelBridge.ObabelProcess.Convert(from, input, "-o" + to + (to == "mol" ? " --gen2D" : ""), "The structure could not be read as " + from);
 		}
 
 		private static void Add(HandleRef doc, string text, string format)

@@ -111,83 +111,54 @@ namespace ChemScriptNative
 			return true;
 		}
 
-		// Topology of the hydrogen-suppressed graph
+		// Topology of the hydrogen-suppressed graph (stubs/SharedChemistry/GraphIndices.cs)
 		private class Topo
 		{
 			public Mol Mol;
 			public List<MAtom> Atoms;
-			public int[,] D;
+			public SharedChemistry.GraphIndices G;
 
 			public Topo(Mol m)
 			{
 				Mol = m;
-				Atoms = m.Atoms.Where(a => a.Element != "H").ToList();
-				int n = Atoms.Count;
-				D = new int[n, n];
-				for (int i = 0; i < n; i++)
-				{
-					for (int j = 0; j < n; j++) D[i, j] = -1;
-					D[i, i] = 0;
-					Queue<int> q = new Queue<int>(new[] { i });
-					while (q.Count > 0)
-					{
-						int at = q.Dequeue();
-						foreach (int next in Neighbours(at).Where(x => D[i, x] < 0)) { D[i, next] = D[i, at] + 1; q.Enqueue(next); }
-					}
-				}
+				G = new SharedChemistry.GraphIndices(m.Atoms.Select(a => a.Element).ToList(), m.Bonds.Select(b => (m.Atoms.IndexOf(b.A1), m.Atoms.IndexOf(b.A2))));
+				Atoms = G.Heavy.Select(i => m.Atoms[i]).ToList();
 			}
 
 			public IEnumerable<MBond> Bonds { get { return Mol.Bonds.Where(b => Atoms.Contains(b.A1) && Atoms.Contains(b.A2)); } }
-			public IEnumerable<int> Neighbours(int i) { return Mol.BondsOf(Atoms[i]).Select(b => Atoms.IndexOf(b.Other(Atoms[i]))).Where(x => x >= 0); }
-			public int Degree(int i) { return Neighbours(i).Count(); }
-			public int Eccentricity(int i) { return Enumerable.Range(0, Atoms.Count).Max(j => D[i, j]); }
-			public int DistanceSum(int i) { return Enumerable.Range(0, Atoms.Count).Sum(j => Math.Max(0, D[i, j])); }
 			public int Index(HandleRef atom) { int i = Atoms.IndexOf(A(atom)); if (i < 0) throw new ArgumentException("The atom is not a heavy atom of this structure."); return i; }
 		}
 
 		private static Topo T(HandleRef h) { return Handles.Get<Topo>(h); }
 		internal static IntPtr StructureData_Topology(HandleRef self) { return Out(new Topo(M(self))); }
 		internal static IntPtr Topology_Atoms_get(HandleRef self) { return List(T(self).Atoms); }
-		internal static int Topology_Degree(HandleRef self, HandleRef atom) { return T(self).Degree(T(self).Index(atom)); }
-		internal static int Topology_Distance(HandleRef self, HandleRef a1, HandleRef a2) { return T(self).D[T(self).Index(a1), T(self).Index(a2)]; }
-		internal static int Topology_Eccentricity(HandleRef self, HandleRef atom) { return T(self).Eccentricity(T(self).Index(atom)); }
-		internal static int Topology_Diameter_get(HandleRef self) { Topo t = T(self); return Enumerable.Range(0, t.Atoms.Count).Max(t.Eccentricity); }
-		internal static int Topology_Radius_get(HandleRef self) { Topo t = T(self); return Enumerable.Range(0, t.Atoms.Count).Min(t.Eccentricity); }
+		internal static int Topology_Degree(HandleRef self, HandleRef atom) { return T(self).G.Degree(T(self).Index(atom)); }
+		internal static int Topology_Distance(HandleRef self, HandleRef a1, HandleRef a2) { return T(self).G.Distance[T(self).Index(a1), T(self).Index(a2)]; }
+		internal static int Topology_Eccentricity(HandleRef self, HandleRef atom) { return T(self).G.Eccentricity(T(self).Index(atom)); }
+		internal static int Topology_Diameter_get(HandleRef self) { return T(self).G.Diameter; }
+		internal static int Topology_Radius_get(HandleRef self) { return T(self).G.Radius; }
 		/// <summary>(diameter - radius) / radius, rounded to a whole number as the engine answers it.</summary>
 		internal static int Topology_ShapeCoefficient_get(HandleRef self) { int r = Topology_Radius_get(self); return (int)Math.Round((double)(Topology_Diameter_get(self) - r) / r); }
-		internal static int Topology_WienerIndex_get(HandleRef self) { Topo t = T(self); return Enumerable.Range(0, t.Atoms.Count).Sum(t.DistanceSum) / 2; }
-		internal static int Topology_SumOfDegrees_get(HandleRef self) { Topo t = T(self); return Enumerable.Range(0, t.Atoms.Count).Sum(t.Degree); }
+		internal static int Topology_WienerIndex_get(HandleRef self) { return T(self).G.WienerIndex; }
+		internal static int Topology_SumOfDegrees_get(HandleRef self) { return T(self).G.SumOfDegrees; }
 		internal static int Topology_CyclomaticNumber_get(HandleRef self) { Topo t = T(self); return t.Bonds.Count() - t.Atoms.Count + t.Mol.Fragments().Count(f => f.Any(a => a.Element != "H")); }
-		internal static double Topology_TotalConnectivity_get(HandleRef self) { Topo t = T(self); return 1 / Math.Sqrt(Enumerable.Range(0, t.Atoms.Count).Aggregate(1.0, (p, i) => p * t.Degree(i))); }
+		internal static double Topology_TotalConnectivity_get(HandleRef self) { return T(self).G.TotalConnectivity; }
 		internal static int Topology_NumOfRingBonds_get(HandleRef self) { Topo t = T(self); return t.Bonds.Count(b => t.Mol.Rings().Any(r => r.Contains(b))); }
 		internal static int Topology_NumOfChainBonds_get(HandleRef self) { return T(self).Bonds.Count() - Topology_NumOfRingBonds_get(self); }
-		internal static int Topology_NumOfTerminalBonds_get(HandleRef self) { Topo t = T(self); return t.Bonds.Count(b => t.Degree(t.Atoms.IndexOf(b.A1)) == 1 || t.Degree(t.Atoms.IndexOf(b.A2)) == 1); }
+		internal static int Topology_NumOfTerminalBonds_get(HandleRef self) { Topo t = T(self); return t.Bonds.Count(b => t.G.Degree(t.Atoms.IndexOf(b.A1)) == 1 || t.G.Degree(t.Atoms.IndexOf(b.A2)) == 1); }
 		internal static int Topology_NumOfRotatableBonds_get(HandleRef self) { return (int)OpenBabel.Number(OpenBabel.Descriptor(T(self).Mol, "rotors")); }
 		internal static double Topology_PolarSurfaceArea_get(HandleRef self) { return OpenBabel.Number(OpenBabel.Descriptor(T(self).Mol, "TPSA")); }
 
 		/// <summary>Schultz's molecular topological index: the sum of the entries of v (A + D).</summary>
-		internal static int Topology_TopologicalIndex_get(HandleRef self)
-		{
-			Topo t = T(self);
-			int n = t.Atoms.Count, sum = 0;
-			for (int i = 0; i < n; i++)
-				for (int j = 0; j < n; j++)
-					sum += t.Degree(i) * ((t.D[i, j] == 1 ? 1 : 0) + Math.Max(0, t.D[i, j]));
-			return sum;
-		}
+		internal static int Topology_TopologicalIndex_get(HandleRef self) { return T(self).G.SchultzIndex; }
 
 		/// <summary>Balaban's J, rounded to a whole number as the engine answers it.</summary>
-		internal static int Topology_BalabanIndex_get(HandleRef self)
-		{
-			Topo t = T(self);
-			double sum = t.Bonds.Sum(b => 1 / Math.Sqrt((double)t.DistanceSum(t.Atoms.IndexOf(b.A1)) * t.DistanceSum(t.Atoms.IndexOf(b.A2))));
-			return (int)Math.Round(t.Bonds.Count() / (Topology_CyclomaticNumber_get(self) + 1.0) * sum);
-		}
+		internal static int Topology_BalabanIndex_get(HandleRef self) { return (int)Math.Round(T(self).G.BalabanIndex); }
 
 		internal static IntPtr Topology_DistanceMatrix(HandleRef self)
 		{
 			Topo t = T(self);
-			return List(Enumerable.Range(0, t.Atoms.Count).Select(i => (object)new NativeList(Enumerable.Range(0, t.Atoms.Count).Select(j => (object)t.D[i, j]))));
+			return List(Enumerable.Range(0, t.Atoms.Count).Select(i => (object)new NativeList(Enumerable.Range(0, t.Atoms.Count).Select(j => (object)t.G.Distance[i, j]))));
 		}
 	}
 }

@@ -102,7 +102,7 @@ namespace ChemScriptNative
 		// Formula and masses
 		internal static string ChemicalData_Formula__SWIG_0(HandleRef self, bool showCharge) { return ChemicalData_Formula__SWIG_1(self); }
 		internal static string ChemicalData_Formula__SWIG_1(HandleRef self) { return M(self) is Rxn ? ReactionStep_Formula__SWIG_1(self) : OpenBabel.Descriptor(M(self), "formula"); }
-		internal static string ChemicalData_FormulaHTML_get(HandleRef self) { return Regex.Replace(ChemicalData_Formula__SWIG_1(self), @"\d+", "<sub>$0</sub>"); }
+		internal static string ChemicalData_FormulaHTML_get(HandleRef self) { return SharedChemistry.Formulas.Html(ChemicalData_Formula__SWIG_1(self)); }
 		internal static double StructureData_AverageMass_get(HandleRef self) { return OpenBabel.Number(OpenBabel.Descriptor(M(self), "MW")); }
 		internal static double StructureData_Weight_get(HandleRef self) { return StructureData_AverageMass_get(self); }
 		internal static double StructureData_ExactMass_get(HandleRef self)
@@ -113,9 +113,7 @@ namespace ChemScriptNative
 		/// <summary>Mass percent of each element of the formula, e.g. "C, 52.14; H, 13.13; O, 34.73".</summary>
 		internal static string StructureData_ElementalAnalysis_get(HandleRef self)
 		{
-			double total = StructureData_AverageMass_get(self);
-			return string.Join("; ", Regex.Matches(ChemicalData_Formula__SWIG_1(self), @"([A-Z][a-z]?)(\d*)").Cast<Match>().Select(p =>
-				p.Groups[1].Value + ", " + (100.0 * (p.Groups[2].Length == 0 ? 1 : int.Parse(p.Groups[2].Value)) * Elements.Average(Elements.Number(p.Groups[1].Value)) / total).ToString("0.00", CultureInfo.InvariantCulture)));
+			return SharedChemistry.Formulas.ElementalAnalysis(ChemicalData_Formula__SWIG_1(self), StructureData_AverageMass_get(self), symbols => symbols.Select(e => Elements.Average(Elements.Number(e))).ToList());
 		}
 
 		internal static double StructureData_PartitionCoefficient_get(HandleRef self) { return OpenBabel.Number(OpenBabel.Descriptor(M(self), "logP")); }

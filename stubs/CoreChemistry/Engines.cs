@@ -61,25 +61,15 @@ namespace LanveTec.EvneRex
 		public double Mass { get { return MolWeight; } }
 		public double MolWeight { get { return mol.Number("MW"); } }
 		public string MolFormula { get { return mol.Descriptor("formula"); } }
-		public string MolFormulaHTML { get { return Regex.Replace(MolFormula, @"\d+", "<sub>$0</sub>"); } }
+		public string MolFormulaHTML { get { return SharedChemistry.Formulas.Html(MolFormula); } }
 
-		/// <summary>Mass percent of each element, e.g. "C, 52.14; H, 13.13; O, 34.73".</summary>
+		/// <summary>Mass percent of each element, e.g. "C, 52.14; H, 13.13; O, 34.73"; Open Babel gives the elements' masses.</summary>
 		public string ElementalAnalysis
 		{
 			get
 			{
-				MatchCollection parts = Regex.Matches(MolFormula, @"([A-Z][a-z]?)(\d*)");
-				string[] masses = OpenBabel.Run("smi", string.Join("\n", parts.Cast<Match>().Select(p => "[" + p.Groups[1].Value + "]")) + "\n", "-otxt --append MW")
-					.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-				double total = MolWeight;
-				List<string> analysis = new List<string>();
-				for (int i = 0; i < parts.Count; i++)
-				{
-					int count = parts[i].Groups[2].Length == 0 ? 1 : int.Parse(parts[i].Groups[2].Value, CultureInfo.InvariantCulture);
-					double percent = 100.0 * count * double.Parse(masses[i], CultureInfo.InvariantCulture) / total;
-					analysis.Add(parts[i].Groups[1].Value + ", " + percent.ToString("0.00", CultureInfo.InvariantCulture));
-				}
-				return string.Join("; ", analysis);
+				return SharedChemistry.Formulas.ElementalAnalysis(MolFormula, MolWeight, symbols => OpenBabel.Run("smi", string.Join("\n", symbols.Select(e => "[" + e + "]")) + "\n", "-otxt --append MW")
+					.Split((char[])null, StringSplitOptions.RemoveEmptyEntries).Select(m => double.Parse(m, CultureInfo.InvariantCulture)).ToList());
 			}
 		}
 
