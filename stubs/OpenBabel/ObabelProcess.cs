@@ -43,10 +43,13 @@ namespace ObabelBridge
 			return output;
 		}
 
-		/// <summary>Open Babel's descriptors of the structure in the molfile, one value per name, in order.</summary>
+		/// <summary>
+		/// Open Babel's descriptors of the structure in the molfile, one value per name, in order.
+		/// Hydrogens given as atoms are made implicit first (-d), so that none counts as an acceptor.
+		/// </summary>
 		public static string[] Descriptors(string molfile, params string[] names)
 		{
-			string[] values = Convert("mol", molfile, "-otxt --append \"" + string.Join(" ", names) + "\"", "Open Babel gave no descriptors for the structure")
+			string[] values = Convert("mol", molfile, "-d -otxt --append \"" + string.Join(" ", names) + "\"", "Open Babel gave no descriptors for the structure")
 				.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
 			if (values.Length < names.Length)
 				throw new FormatException("Open Babel gave no descriptors for the structure.");

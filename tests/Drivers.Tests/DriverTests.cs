@@ -90,6 +90,13 @@ namespace Drivers.Tests
 		}
 
 		[Fact]
+		public void ChemPropStdCountsNoHydrogenGivenAsAnAtomAsAnAcceptor()
+		{
+			var values = Compute(new LanveTec.EvneRex.ChemPropStd.Driver(), "ethanol-h.mol");
+			Assert.Equal("1", values["Number of HBond Acceptors"]);
+		}
+
+		[Fact]
 		public void MolTopologyComputesGraphIndicesFromTheBonds()
 		{
 			var benzene = Compute(new LanveTec.EvneRex.MolTopology.Driver(), "benzene.mol");
