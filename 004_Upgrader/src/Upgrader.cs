@@ -105,18 +105,21 @@ namespace Upgrader
             }
             // append print info and wait line to each file
             StreamWriter sw = new StreamWriter(outfile);
-            // This Python header is written for .cs input too.
-            sw.WriteLine("print('The program has been upgraded using the \"upgrader\" and may require manual corrections.')");
-            sw.WriteLine("");
-            sw.WriteLine("from sys import version_info");
-            sw.WriteLine("def newInput(msg):");
-            sw.WriteLine("	if  version_info[0] >= 3 :");
-            sw.WriteLine("		input(msg)");
-            sw.WriteLine("	else:");
-            sw.WriteLine("		raw_input(msg)");
-            sw.WriteLine("def wait():");
-            sw.WriteLine("	newInput('''Press any key to continue ...''')");
-            sw.WriteLine("wait()");
+            // This Python header is written for .py input only.
+            if (upgradeFileType == UpgradeFileType.Python)
+            {
+                sw.WriteLine("print('The program has been upgraded using the \"upgrader\" and may require manual corrections.')");
+                sw.WriteLine("");
+                sw.WriteLine("from sys import version_info");
+                sw.WriteLine("def newInput(msg):");
+                sw.WriteLine("	if  version_info[0] >= 3 :");
+                sw.WriteLine("		input(msg)");
+                sw.WriteLine("	else:");
+                sw.WriteLine("		raw_input(msg)");
+                sw.WriteLine("def wait():");
+                sw.WriteLine("	newInput('''Press any key to continue ...''')");
+                sw.WriteLine("wait()");
+            }
 
             // write to file
             foreach (FullLineStructure methodInfo in parsedFullLines)

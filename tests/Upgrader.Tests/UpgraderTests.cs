@@ -50,6 +50,20 @@ namespace Upgrader.Tests
             Assert.Contains("print(m.Formula())", result);
         }
 
+        [Fact]
+        public void UpgradesACSharpScriptWithoutThePythonHeader()
+        {
+            string dir = TempDir();
+            string inFile = Path.Combine(dir, "old.cs");
+            File.WriteAllText(inFile, "using ChemScript12;\nStructureData m = StructureData.LoadFile(\"a.mol\");\n");
+
+            Run(OutDir, inFile);
+
+            string result = File.ReadAllText(Path.Combine(dir, "old_22.cs"));
+            Assert.StartsWith("using ChemScript22;", result.TrimStart());
+            Assert.DoesNotContain("wait()", result);
+        }
+
         // Upgrades a version 21 script with the test's mapping file and returns the lines written.
         static string[] UpgradeWithMapping(string script)
         {
