@@ -30,7 +30,8 @@ namespace GalleVan.ChemDraw.ChemDrawDotNET.Controls
 			SpaceBeforeArrow = 4;
 			SpaceAfterArrow = 4;
 
-			// Captured once from Text. OnPaint later clears Text and draws this value instead.
+			// Captured from Text here and again by OnPaint whenever Text is non-empty. OnPaint
+			// then clears Text and draws this value instead.
 			SplitButtonText = this.Text;
             // Stays 0 until a paint with a menu sets it; until then the hit area in OnMouseDown is
             // empty and every press goes to the base button.
@@ -211,6 +212,10 @@ namespace GalleVan.ChemDraw.ChemDrawDotNET.Controls
                     contentRectangle.Width -= (SplitWidth - Margin.Left - Margin.Right);
                     // Clears Text so the base paint draws no label; SplitButtonText is drawn in
                     // its place.
+                    if (!string.IsNullOrEmpty(Text))
+                    {
+                        SplitButtonText = Text;
+                    }
                     Text = string.Empty;
 
                     var flags =
