@@ -15,9 +15,9 @@ public class AtomAtomMap : CppWrapper, IDictionary<Atom, Atom>, IDisposable {
   protected bool swigCMemOwn;
   
   protected internal AtomAtomMap(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    // Ownership is set to true whatever cMemoryOwn says, so every AtomAtomMap wrapper deletes its
+    // Ownership follows cMemoryOwn, so only an owning AtomAtomMap wrapper deletes its
     // native map when disposed.
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~AtomAtomMap() {Dispose();}  
@@ -127,6 +127,7 @@ public class AtomAtomMap : CppWrapper, IDictionary<Atom, Atom>, IDisposable {
 
   /// <summary> Performs a test to see if a key is associated with the passed value. </summary>
   public bool Contains(KeyValuePair<Atom, Atom> item) {
+    if (!ContainsKey(item.Key)) return false;
     Atom value = this[item.Key];
     // The cast makes the comparison use the == defined for CppWrapper rather than plain reference
     // equality on Atom.
