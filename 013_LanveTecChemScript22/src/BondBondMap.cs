@@ -13,7 +13,7 @@ public class BondBondMap : CppWrapper, IDisposable , IDictionary<Bond, Bond> {
   protected bool swigCMemOwn;
 
   protected internal BondBondMap(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~BondBondMap() {
