@@ -11,7 +11,7 @@ public class BondGStereo : CppWrapper, IDisposable {
   protected bool swigCMemOwn;
 
   protected internal BondGStereo(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = false;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~BondGStereo() {
