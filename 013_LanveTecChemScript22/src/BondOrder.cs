@@ -10,7 +10,7 @@ public class BondOrder : CppWrapper, IDisposable {
   protected bool swigCMemOwn;
 
   protected internal BondOrder(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = false;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~BondOrder() {
