@@ -260,8 +260,8 @@ public class BondsMapVector : CppWrapper, IDisposable, IEnumerable, IList<BondBo
 
   private BondBondMap getitemcopy(int index) {
     IntPtr cPtr = ChemScriptPINVOKE.BondsMapVector_getitemcopy(swigCPtr, index);
-    // The copy is wrapped without ownership, so this wrapper never deletes it.
-    BondBondMap ret = (cPtr == IntPtr.Zero) ? null : new BondBondMap(cPtr, false);
+    // The copy is wrapped with ownership, so this wrapper deletes it when disposed.
+    BondBondMap ret = (cPtr == IntPtr.Zero) ? null : new BondBondMap(cPtr, true);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
