@@ -179,8 +179,8 @@ public class IsotopeList : CppWrapper, IDisposable, IEnumerable, IList<Isotope>,
 
   private Isotope getitemcopy(int index) {
     IntPtr cPtr = ChemScriptPINVOKE.IsotopeList_getitemcopy(swigCPtr, index);
-    // The returned wrapper does not own the native memory.
-    Isotope ret = (cPtr == IntPtr.Zero) ? null : new Isotope(cPtr, false);
+    // The returned wrapper owns the native copy.
+    Isotope ret = (cPtr == IntPtr.Zero) ? null : new Isotope(cPtr, true);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -443,7 +443,7 @@ public class NameToStructureOptions : CppWrapper, IDisposable {
   protected bool swigCMemOwn;
 
   protected internal NameToStructureOptions(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = false;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~NameToStructureOptions() {
