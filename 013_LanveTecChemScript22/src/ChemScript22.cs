@@ -7,7 +7,7 @@ public class Dictionary_StructureData_int : CppWrapper, System.IDisposable, Syst
   protected bool swigCMemOwn;
 
   protected internal Dictionary_StructureData_int(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~Dictionary_StructureData_int() {
@@ -311,7 +311,7 @@ public class DoubleList : CppWrapper, System.IDisposable, System.Collections.IEn
   protected bool swigCMemOwn;
 
   protected internal DoubleList(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~DoubleList() {
@@ -648,7 +648,7 @@ public class Element : CppWrapper, System.IDisposable {
   protected bool swigCMemOwn;
 
   protected internal Element(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~Element() {
