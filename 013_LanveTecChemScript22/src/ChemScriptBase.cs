@@ -4,7 +4,7 @@ namespace LanveTec.ChemScript22 {
 public class ChemScriptBase : CppWrapper, IDisposable {
   protected bool swigCMemOwn;
   protected internal ChemScriptBase(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   /// <summary>
