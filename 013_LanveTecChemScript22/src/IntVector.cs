@@ -12,7 +12,7 @@ public class IntVector : CppWrapper, IDisposable, IEnumerable, IList<int>, IColl
   protected bool swigCMemOwn;
 
   protected internal IntVector(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~IntVector() {
