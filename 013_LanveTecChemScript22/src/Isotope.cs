@@ -11,7 +11,7 @@ public class Isotope : CppWrapper, IDisposable {
   protected bool swigCMemOwn;
 
   protected internal Isotope(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~Isotope() {
@@ -36,7 +36,7 @@ public class Isotope : CppWrapper, IDisposable {
   /// <summary>
   /// Text comes from the native side, not from the managed properties below.
   /// </summary>
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.Isotope_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
