@@ -60,7 +60,7 @@ public class ReactionStep : ChemScriptBase {
     return ret;
   }
 
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.ReactionStep_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
