@@ -260,7 +260,7 @@ using System.Collections.Generic;
 
     private RingInfo getitemcopy(int index) {
       IntPtr cPtr = ChemScriptPINVOKE.RingInfoList_getitemcopy(swigCPtr, index);
-      RingInfo ret = (cPtr == System.IntPtr.Zero) ? null : new RingInfo(cPtr, false);
+      RingInfo ret = (cPtr == System.IntPtr.Zero) ? null : new RingInfo(cPtr, true);
       if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
