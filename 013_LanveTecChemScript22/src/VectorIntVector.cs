@@ -309,16 +309,16 @@ public class VectorIntVector : CppWrapper, System.IDisposable, System.Collection
 
   private IntVector getitemcopy(int index) {
     global::System.IntPtr cPtr = ChemScriptPINVOKE.VectorIntVector_getitemcopy(swigCPtr, index);
-    // A zero pointer maps to null. The wrapper is built with false, so disposing it never deletes
-    // the native element.
-    IntVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IntVector(cPtr, false);
+    // A zero pointer maps to null. The wrapper is built with true, so disposing it deletes the
+    // native copy.
+    IntVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IntVector(cPtr, true);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private IntVector getitem(int index) {
     global::System.IntPtr cPtr = ChemScriptPINVOKE.VectorIntVector_getitem(swigCPtr, index);
-    // Built with false, like getitemcopy. The element's native memory stays under this vector, not
+    // Built with false, unlike getitemcopy. The element's native memory stays under this vector, not
     // under the returned wrapper.
     IntVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new IntVector(cPtr, false);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
