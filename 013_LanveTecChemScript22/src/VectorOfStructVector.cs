@@ -306,16 +306,16 @@ public class VectorOfStructVector : CppWrapper, System.IDisposable, System.Colle
 
   private StructureDataList getitemcopy(int index) {
     global::System.IntPtr cPtr = ChemScriptPINVOKE.VectorOfStructVector_getitemcopy(swigCPtr, index);
-    // A zero pointer maps to null. The wrapper is built with false, so disposing it never deletes
-    // the native element.
-    StructureDataList ret = (cPtr == global::System.IntPtr.Zero) ? null : new StructureDataList(cPtr, false);
+    // A zero pointer maps to null. The wrapper is built with true, so disposing it deletes the
+    // native copy.
+    StructureDataList ret = (cPtr == global::System.IntPtr.Zero) ? null : new StructureDataList(cPtr, true);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private StructureDataList getitem(int index) {
     global::System.IntPtr cPtr = ChemScriptPINVOKE.VectorOfStructVector_getitem(swigCPtr, index);
-    // Built with false, like getitemcopy. The element's native memory stays under this vector, not
+    // Built with false, unlike getitemcopy. The element's native memory stays under this vector, not
     // under the returned wrapper.
     StructureDataList ret = (cPtr == global::System.IntPtr.Zero) ? null : new StructureDataList(cPtr, false);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
