@@ -37,5 +37,5 @@ internal class LOGFONTObj
 	/// Marshaled as exactly 32 elements inline, matching the fixed face-name buffer.
 	/// </summary>
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
-	public ushort[,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,] lfFaceName;
+	public ushort[] lfFaceName;
 }
