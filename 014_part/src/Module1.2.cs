@@ -67,7 +67,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void SelectAllPoints(ChartPoints* d, [MarshalAs(UnmanagedType.U1)] bool bSelect)
   {
-    DataPointCollection points = GetSeriesFromHandle((SeriesHandle*)((byte*)d + 52)).Points;
+    DataPointCollection points = GetSeriesFromHandle((SeriesHandle*)((byte*)d + 56)).Points;
     int count = points.Count;
     for (int index = 0; index < count; index++)
     {
@@ -78,7 +78,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ShiftPointValues(ChartPoints* d, int nIndex)
   {
-    DataPointCollection points = GetSeriesFromHandle((SeriesHandle*)((byte*)d + 52)).Points;
+    DataPointCollection points = GetSeriesFromHandle((SeriesHandle*)((byte*)d + 56)).Points;
     int count = points.Count;
     for (int index = 0; index < count; index++)
     {
