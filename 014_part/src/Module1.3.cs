@@ -412,10 +412,10 @@ internal partial class Module1
     internal unsafe static void ClearMessageText(MessageTextWnd* d)
     {
         HWND__* hEdit = *(HWND__**)((byte*)d + 176 + 32);
-        // EM_SETSEL over the whole text, followed by EM_REPLACESEL with no text, clears the edit
+        // EM_SETSEL over the whole text, followed by WM_CLEAR on that selection, clears the edit
         // control.
-        SendMessageA(hEdit, 0xB1u, uint.MaxValue, 0);
-        SendMessageA(hEdit, 0xB7u, 0u, 0);
+        SendMessageA(hEdit, 0xB1u, 0u, -1);
+        SendMessageA(hEdit, 0x303u, 0u, 0);
     }
 
     internal unsafe static bool IsUserInfoEmpty(UserInfo* pInfo)
