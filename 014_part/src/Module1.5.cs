@@ -655,7 +655,7 @@ internal static partial class Module1
 						{
 							// If the doubled request runs out of memory, a smaller increase is
 							// attempted.
-							IntPtr grown = Marshal.ReAllocHGlobal(new IntPtr((void*)begin), new IntPtr((int)(*__pexit_list_size * 4u + 8u)));
+							IntPtr grown = Marshal.ReAllocHGlobal(new IntPtr((void*)begin), new IntPtr((int)(*__pexit_list_size * 4u + 16u)));
 							end = (delegate*<void>*)((byte*)grown.ToPointer() - (byte*)begin + (byte*)end);
 							begin = (delegate*<void>*)grown.ToPointer();
 							*__pexit_list_size += 4u;
