@@ -715,7 +715,7 @@ internal static partial class Module1
     }
     internal static unsafe void UpdatePointsLabels(ChartPoints* points)
     {
-        var dataPoints = GetSeriesFromHandle((SeriesHandle*)((byte*)points + 52)).Points;
+        var dataPoints = GetSeriesFromHandle((SeriesHandle*)((byte*)points + 56)).Points;
         var cnt = dataPoints.Count;
         for (var i = 0; i < cnt; i++)
         {
