@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using LanveTec.EvneRex.COEA;
 using LanveTec.EvneRex.DriverShared;
 
@@ -64,12 +65,12 @@ namespace Huckel
 			string stuff = null;
 			for ( int loop = 0; loop < zetas.Length; loop++ )
 			{
-				// Uses the current culture's number format.
-				stuff += zetas[loop].s.ToString()
+				// Uses the invariant culture's number format.
+				stuff += zetas[loop].s.ToString( CultureInfo.InvariantCulture )
 					+ " "
-					+ zetas[loop].p.ToString()
+					+ zetas[loop].p.ToString( CultureInfo.InvariantCulture )
 					+ " "
-					+ zetas[loop].d.ToString()
+					+ zetas[loop].d.ToString( CultureInfo.InvariantCulture )
 					+ ";";
 			}
 
