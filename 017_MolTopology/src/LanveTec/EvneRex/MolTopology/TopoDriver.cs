@@ -171,6 +171,8 @@ namespace LanveTec.EvneRex.MolTopology
 				switch (name)
 				{
 					case "Polar Surface Area":
+					case "Balaban Index":
+					case "Shape Coefficient":
 					case "Shape Attribute":
 					case "Sum Of Valence Degrees":
 					case "Total Connectivity":
