@@ -21,8 +21,8 @@ public class AtomList : CppWrapper, System.Collections.IEnumerable
   protected bool swigCMemOwn;
   
   protected internal AtomList(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    // Ownership is always set to true, so disposing any AtomList wrapper deletes its native list.
-    swigCMemOwn = true;
+    // Ownership follows cMemoryOwn, so only an owning AtomList wrapper deletes its native list.
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~AtomList() {Dispose();}  

@@ -13,7 +13,7 @@ public class AtomsMapVector : CppWrapper, IDisposable, IEnumerable, IList<AtomAt
    protected bool swigCMemOwn;
 
   protected internal AtomsMapVector(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   /// <summary>
@@ -279,11 +279,11 @@ public class AtomsMapVector : CppWrapper, IDisposable, IEnumerable, IList<AtomAt
   }
 
   /// <summary>
-  /// A zero pointer becomes null. The wrapper does not own the native memory it points to.
+  /// A zero pointer becomes null. The wrapper owns the native copy it points to.
   /// </summary>
   private AtomAtomMap getitemcopy(int index) {
     global::System.IntPtr cPtr = ChemScriptPINVOKE.AtomsMapVector_getitemcopy(swigCPtr, index);
-    AtomAtomMap ret = (cPtr == global::System.IntPtr.Zero) ? null : new AtomAtomMap(cPtr, false);
+    AtomAtomMap ret = (cPtr == global::System.IntPtr.Zero) ? null : new AtomAtomMap(cPtr, true);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

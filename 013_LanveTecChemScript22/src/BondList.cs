@@ -13,7 +13,7 @@ public class BondList : CppWrapper, IDisposable, IList<Bond> {
   protected bool swigCMemOwn;
 
   protected internal BondList(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~BondList() {

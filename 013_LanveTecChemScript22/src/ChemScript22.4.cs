@@ -13,7 +13,7 @@ public class StructureDataList : CppWrapper, IDisposable, System.Collections.IEn
   protected bool swigCMemOwn;
   protected internal StructureDataList(IntPtr cPtr, bool cMemoryOwn) : base(cPtr)
   {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
   /// <summary>
   /// The finalizer runs the same Dispose path, so native memory is released even when callers never

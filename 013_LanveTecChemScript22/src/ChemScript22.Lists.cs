@@ -8,7 +8,7 @@ public class Dictionary_String_Double : CppWrapper, System.IDisposable, System.C
   protected bool swigCMemOwn;
 
   protected internal Dictionary_String_Double(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~Dictionary_String_Double() {
@@ -311,7 +311,7 @@ public class Dictionary_String_String : CppWrapper, System.IDisposable, System.C
   protected bool swigCMemOwn;
 
   protected internal Dictionary_String_String(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~Dictionary_String_String() {
@@ -1225,7 +1225,7 @@ public class StringVector : CppWrapper, System.IDisposable, System.Collections.I
   protected bool swigCMemOwn;
 
   protected internal StringVector(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~StringVector() {
@@ -1577,8 +1577,8 @@ public class RingList : CppWrapper, System.Collections.IEnumerable
   protected bool swigCMemOwn;
   
   protected internal RingList(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    // Ownership is always set to true, so disposing any RingList wrapper deletes its native list.
-    swigCMemOwn = true;
+    // Ownership follows cMemoryOwn, so only an owning RingList wrapper deletes its native list.
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~RingList() {Dispose();}  

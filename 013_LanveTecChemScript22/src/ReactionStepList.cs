@@ -18,7 +18,7 @@ public class ReactionStepList : CppWrapper, System.IDisposable, System.Collectio
 {
   protected bool swigCMemOwn;
   protected internal ReactionStepList(IntPtr cPtr, bool cMemoryOwn) : base(cPtr) {
-    swigCMemOwn = true;
+    swigCMemOwn = cMemoryOwn;
   }
 
   ~ReactionStepList() {
