@@ -130,8 +130,10 @@ public class BondBondMap : CppWrapper, IDisposable , IDictionary<Bond, Bond> {
     }
 
     public bool Contains(KeyValuePair<Bond, Bond> item) {
-        // Compares the Bond wrappers with ==, and it calls the indexer for the key without first
-        // checking that the key exists.
+        // Compares the Bond wrappers with ==; a missing key gives false.
+        if (!ContainsKey(item.Key)) {
+            return false;
+        }
         if (this[item.Key] == item.Value) {
             return true;
         } else {

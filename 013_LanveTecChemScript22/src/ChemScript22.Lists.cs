@@ -184,7 +184,9 @@ public class Dictionary_String_Double : CppWrapper, System.IDisposable, System.C
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<string, double> item) {
-      // This compares only the value stored under the key, reading it through the indexer.
+      // This compares only the value stored under the key, reading it through the indexer; a
+      // missing key gives false.
+      if (!ContainsKey(item.Key)) return false;
       if (this[item.Key] == item.Value) return true;
       else return false;
   }
@@ -487,7 +489,9 @@ public class Dictionary_String_String : CppWrapper, System.IDisposable, System.C
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<string, string> item) {
-      // This compares only the value stored under the key, reading it through the indexer.
+      // This compares only the value stored under the key, reading it through the indexer; a
+      // missing key gives false.
+      if (!ContainsKey(item.Key)) return false;
       if (this[item.Key] == item.Value) return true;
       else return false;
   }
@@ -790,7 +794,9 @@ public class Dictionary_Atom_String : CppWrapper, System.IDisposable, System.Col
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<Atom, string> item) {
-      // This compares only the value stored under the key, reading it through the indexer.
+      // This compares only the value stored under the key, reading it through the indexer; a
+      // missing key gives false.
+      if (!ContainsKey(item.Key)) return false;
       if (this[item.Key] == item.Value) return true;
       else return false;
   }
@@ -1096,7 +1102,9 @@ public class Dictionary_Bond_String : CppWrapper, System.IDisposable, System.Col
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<Bond, string> item) {
-      // This compares only the value stored under the key, reading it through the indexer.
+      // This compares only the value stored under the key, reading it through the indexer; a
+      // missing key gives false.
+      if (!ContainsKey(item.Key)) return false;
       if (this[item.Key] == item.Value) return true;
       else return false;
   }

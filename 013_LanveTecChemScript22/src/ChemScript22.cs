@@ -183,7 +183,9 @@ public class Dictionary_StructureData_int : CppWrapper, System.IDisposable, Syst
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<StructureData, int> item) {
-      // This compares only the value stored under the key, reading it through the indexer.
+      // This compares only the value stored under the key, reading it through the indexer; a
+      // missing key gives false.
+      if (!ContainsKey(item.Key)) return false;
       if (this[item.Key] == item.Value) return true;
       else return false;
   }
