@@ -164,11 +164,7 @@ public class Atom : ChemScriptBase {
 
 #region Object
 
-/// <summary>
-/// This hides object.ToString rather than overriding it, so a call made through an object reference
-/// does not reach this method.
-/// </summary>
-public string ToString() {
+public override string ToString() {
     string s = ChemScriptPINVOKE.Atom_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return s;

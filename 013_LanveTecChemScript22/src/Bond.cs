@@ -229,7 +229,7 @@ public class Bond : ChemScriptBase {
     return ret;
   }
 
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.Bond_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

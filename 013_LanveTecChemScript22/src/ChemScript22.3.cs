@@ -402,11 +402,7 @@ public class ReactionData : ChemicalData {
     return ret;
   }
 
-  /// <summary>
-  /// This is declared virtual, not override, so it hides Object.ToString. A call through an
-  /// object-typed reference does not reach this method.
-  /// </summary>
-  public virtual string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.ReactionData_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

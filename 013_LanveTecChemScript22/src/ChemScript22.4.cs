@@ -787,7 +787,7 @@ public class Vector : XYZ {
     return ret;
   }
 
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.Vector_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -677,7 +677,7 @@ public class Element : CppWrapper, System.IDisposable {
     return ret;
   }
 
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.Element_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -487,11 +487,7 @@ public class NormOptions : ChemScriptBase {
     } 
   }
 
-  /// <summary>
-  /// This hides object.ToString rather than overriding it, so a call made through an object
-  /// reference does not reach the native text.
-  /// </summary>
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.NormOptions_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

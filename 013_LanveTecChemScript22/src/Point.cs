@@ -133,10 +133,7 @@ public class Point : XYZ {
     return ret;
   }
 
-  /// <summary>
-  /// Hides object.ToString, so the native text is only returned when the static type is Point.
-  /// </summary>
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.Point_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

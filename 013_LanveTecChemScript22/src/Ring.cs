@@ -33,7 +33,7 @@ public class Ring : ChemScriptBase {
     }
   }
 
-  public string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.Ring_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -130,7 +130,7 @@ namespace LanveTec.ChemScript22 {
       return ret;
     }
 
-    public string ToString() {
+    public override string ToString() {
       string ret = ChemScriptPINVOKE.RingInfo_ToString(swigCPtr);
       if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
       return ret;

@@ -682,11 +682,7 @@ public class StructureData : ChemicalData {
     return ret;
   }
 
-  /// <summary>
-  /// Declared virtual rather than override, so calls through an object-typed reference reach
-  /// Object.ToString, not this method.
-  /// </summary>
-  public virtual string ToString() {
+  public override string ToString() {
     string ret = ChemScriptPINVOKE.StructureData_ToString(swigCPtr);
     if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -148,11 +148,7 @@ namespace LanveTec.ChemScript22 {
       return ret;
     }
 
-    /// <summary>
-    /// This hides object.ToString rather than overriding it. A call through an object reference
-    /// gets the base version, not the native text.
-    /// </summary>
-    public new string ToString() {
+    public override string ToString() {
       string ret = ChemScriptPINVOKE.XYZ_ToString(swigCPtr);
       if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
       return ret;
