@@ -14,7 +14,7 @@ internal partial class Module1
         for (byte* current = *(byte**)((byte*)d + 32); current != *(byte**)((byte*)d + 36); current += 4)
         {
             ChartPoint* wrapper = (ChartPoint*)*(int*)current;
-            if ((object)GetDataPointTarget((DataPointHandle*)((byte*)wrapper + 36)) == (object)point)
+            if (GetDataPointTarget((DataPointHandle*)((byte*)wrapper + 36)) == point)
             {
                 return wrapper;
             }
@@ -32,7 +32,7 @@ internal partial class Module1
     /// <summary>Writes the selection into the marker image, keeping the primary point's highlight.</summary>
     internal static unsafe void SetDataPointSelected(ChartPoints* d, DataPoint point, [MarshalAs(UnmanagedType.U1)] bool select)
     {
-        bool primary = (object)point == (object)GetDataPointTarget((DataPointHandle*)((byte*)d + 60));
+        bool primary = point == GetDataPointTarget((DataPointHandle*)((byte*)d + 60));
         point.MarkerImage = select ? (primary ? "both" : "selected") : (primary ? "highlighted" : "");
     }
 

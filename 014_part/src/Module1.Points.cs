@@ -109,7 +109,7 @@ internal unsafe partial class Module1
     int top = -1;
     // The hit counts only if it is a data point of this chart's own series. A click anywhere else
     // clears the whole selection.
-    if (ht.ChartElementType == ChartElementType.DataPoint && (object)ht.Series == (object)ResolveSeriesHandle((SeriesHandle*)((byte*)d + 56)))
+    if (ht.ChartElementType == ChartElementType.DataPoint && ht.Series == ResolveSeriesHandle((SeriesHandle*)((byte*)d + 56)))
     {
       DataPoint point = GetSeriesFromHandle((SeriesHandle*)((byte*)d + 56)).Points[ht.PointIndex];
       if (!IsModifierKeyDown())
@@ -190,7 +190,7 @@ internal unsafe partial class Module1
       markerImage = IsDataPointSelected(d, dundasPt) ? "both" : "highlighted";
       // Before the primary point moves, the old primary loses its highlight but keeps its
       // "selected" image if it is still selected.
-      if ((object)GetDataPointTarget(primary) != null)
+      if (GetDataPointTarget(primary) != null)
       {
         string previousImage = IsDataPointSelected(d, GetDataPointTarget(primary)) ? "selected" : "";
         GetDataPoint(primary).MarkerImage = previousImage;
@@ -212,7 +212,7 @@ internal unsafe partial class Module1
       markerImage = IsDataPointSelected(d, dundasPt) ? "selected" : "";
       // The primary target is cleared only when this point is the current primary, so
       // un-highlighting some other point leaves the primary alone.
-      if ((object)dundasPt == (object)GetDataPointTarget(primary))
+      if (dundasPt == GetDataPointTarget(primary))
       {
         SetDataPointTarget(primary, null);
       }
@@ -331,7 +331,7 @@ internal unsafe partial class Module1
   {
     DataPoint point = GetDataPointTarget((DataPointHandle*)((byte*)d + 36));
     ChartPoints* owner = (ChartPoints*)*(int*)((byte*)d + 32);
-    return (object)point == (object)GetDataPointTarget((DataPointHandle*)((byte*)owner + 60));
+    return point == GetDataPointTarget((DataPointHandle*)((byte*)owner + 60));
   }
 
   internal static unsafe void SetPrimaryPoint(ChartPoint* d, [MarshalAs(UnmanagedType.U1)] bool newVal)

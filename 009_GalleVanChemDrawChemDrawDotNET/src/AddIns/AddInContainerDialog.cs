@@ -107,14 +107,14 @@ namespace GalleVan.ChemDraw.ChemDrawDotNET.AddIns
           (object) Resources.ChemDrawAPI
         });
         this.NavigatedTargetURL = e.Url.AbsoluteUri;
-        this.NavigatedEventHandler?.Invoke((object) this, EventArgs.Empty);
+        this.NavigatedEventHandler?.Invoke(this, EventArgs.Empty);
       }
 
       private void WebBrowserNavigating(object sender, WebBrowserNavigatingEventArgs e)
       {
         this.ShouldOpenURLInContainer = true;
         this.NavigatingTargetURL = e.Url.AbsoluteUri;
-        this.NavigatingEventHandler?.Invoke((object) this, EventArgs.Empty);
+        this.NavigatingEventHandler?.Invoke(this, EventArgs.Empty);
         e.Cancel = !this.ShouldOpenURLInContainer;
       }
 

@@ -84,7 +84,7 @@ namespace ChemDrawManaged
             IContainer components = this.components;
             if (components != null)
                 components.Dispose();
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         public unsafe void MonomerCollectionChangedHandler(MonomerCollection* monomers) => LoadMonomers(monomers);
@@ -380,7 +380,7 @@ namespace ChemDrawManaged
             splitContainer.Cursor = new Cursor(new IntPtr((void*)Module1.LoadCursorW(null, (char*)32644)));
             splitContainer.Panel1.Cursor = Cursors.Default;
             splitContainer.Panel2.Cursor = Cursors.Default;
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         private unsafe void resultsListView_SelectedIndexChanged(object sender, EventArgs e)
@@ -424,13 +424,13 @@ namespace ChemDrawManaged
             // Sorting reorders the rows, so scroll back to the selected row to keep it visible.
             if (this.resultsListView.SelectedItems.Count > 0)
                 this.resultsListView.SelectedItems[0].EnsureVisible();
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         private unsafe void copyOrMoveMonomerButton_Click(object sender, EventArgs e)
         {
             Module1.DisposeMonomerLibraryViewerPresenter(m_presenter);
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         private unsafe void copyMoveDropdown_SelectedIndexChanged(object sender, EventArgs e)
@@ -444,13 +444,13 @@ namespace ChemDrawManaged
                 // The action button's caption follows the dropdown, for example "Copy" or "Move".
                 copyOrMoveMonomerButton.Text = copyMoveDropdown.SelectedItem.ToString();
             }
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         private unsafe void deprecateActivateButton_Click(object sender, EventArgs e)
         {
             Module1.DisposeMonomerLibraryViewer(m_presenter);
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         private void previewPictureBox_SizeChanged(object sender, EventArgs e) => ShowPreview();
@@ -465,7 +465,7 @@ namespace ChemDrawManaged
             // A width of -2 makes the last column fill whatever width is left, so the rounding
             // above leaves no gap.
             this.resultsListView.Columns[this.resultsListView.Columns.Count - 1].Width = -2;
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -479,7 +479,7 @@ namespace ChemDrawManaged
                 Image scaledPreviewImage = Module1.ScaleImageToFit(m_currentPreviewImage, previewPictureBox.Width, previewPictureBox.Height);
                 previewPictureBox.Image = scaledPreviewImage;
             }
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         private void SelectMonomerWithIndex(uint monomerIndex)
@@ -491,7 +491,7 @@ namespace ChemDrawManaged
                 resultsListView.Items[(int)monomerIndex].Selected = true;
                 resultsListView.Items[(int)monomerIndex].EnsureVisible();
             }
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
         }
 
         [HandleProcessCorruptedStateExceptions]
