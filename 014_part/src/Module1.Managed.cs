@@ -89,17 +89,17 @@ internal partial class Module1
     }
 
     // The C++ runtime's lock object, held through a GCHandle in asf.
-    internal static unsafe void ccx(object value)
+    internal static unsafe void StoreLockObject(object value)
     {
         asf = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static unsafe object ccy()
+    internal static unsafe object GetLockObject()
     {
         return asf == null ? null : GCHandle.FromIntPtr(new IntPtr(asf)).Target;
     }
 
-    internal static unsafe void ccz()
+    internal static unsafe void FreeLockObject()
     {
         GCHandle.FromIntPtr(new IntPtr(asf)).Free();
         asf = null;

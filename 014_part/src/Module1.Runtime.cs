@@ -530,12 +530,12 @@ internal static partial class Module1
 	internal static unsafe void SetStoredValue(object value)
 	{
 		Module1.asf = null;
-		Module1.ccx(value);
+		Module1.StoreLockObject(value);
 	}
 	[SecurityCritical, DebuggerStepThrough][return: MarshalAs(UnmanagedType.U1)]
 	internal static bool HasStoredObject()
 	{
-		return ((ccy() == null) ? 0 : 1) != 0;
+		return ((GetLockObject() == null) ? 0 : 1) != 0;
 	}
 	[SecurityCritical, DebuggerStepThrough]
 	internal static void AcquireStoredObject()
@@ -555,18 +555,18 @@ internal static partial class Module1
 		Module1.asg--;
 		if (Module1.asg == 0)
 		{
-			Module1.ccz();
+			Module1.FreeLockObject();
 		}
 	}
 	[SecurityCritical, DebuggerStepThrough]
 	internal static void EnterStoredLock()
 	{
-		Monitor.Enter(Module1.ccy());
+		Monitor.Enter(Module1.GetLockObject());
 	}
 	[SecurityCritical, DebuggerStepThrough]
 	internal static void ExitStoredLock()
 	{
-		Monitor.Exit(Module1.ccy());
+		Monitor.Exit(Module1.GetLockObject());
 	}
 	[SecurityCritical, DebuggerStepThrough][return: MarshalAs(UnmanagedType.U1)]
 	internal static bool TryEnterStoredLock()

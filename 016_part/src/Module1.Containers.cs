@@ -1212,19 +1212,19 @@ internal partial class Module1
     }
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void cjs(object value)
+    internal static unsafe void SetStoredValue(object value)
     {
-        // The stored handle is cleared before cjt stores the new value.
+        // The stored handle is cleared before StoreLockObject stores the new value.
         awf = null;
-        cjt(value);
+        StoreLockObject(value);
     }
     [SecurityCritical]
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cjw()
+    internal static bool HasStoredObject()
     {
         int d;
-        if (cju() == null)
+        if (GetLockObject() == null)
         {
             d = 0;
         }
@@ -1236,42 +1236,42 @@ internal partial class Module1
     }
     /// <summary>
     /// Reference-counted setup of the process-wide lock object. The first caller creates it, and
-    /// each call adds one use that must be balanced by cjy.
+    /// each call adds one use that must be balanced by ReleaseStoredObject.
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void cjx()
+    internal static void AcquireStoredObject()
     {
-        if (!cjw())
+        if (!HasStoredObject())
         {
             // The count is reset right after the lock object is created, so it starts from 1 even
             // if an earlier value remains.
-            cjs(new object());
+            SetStoredValue(new object());
             awg = 0;
         }
         awg = awg + 1;
     }
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void cjy()
+    internal static void ReleaseStoredObject()
     {
         awg = awg - 1;
         if (awg == 0)
         {
-            cjv();
+            FreeLockObject();
         }
     }
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static void cjz()
+    internal static void EnterStoredLock()
     {
-        global::System.Threading.Monitor.Enter(cju());
+        global::System.Threading.Monitor.Enter(GetLockObject());
     }
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static void cka()
+    internal static void ExitStoredLock()
     {
-        global::System.Threading.Monitor.Exit(cju());
+        global::System.Threading.Monitor.Exit(GetLockObject());
     }
     /// <summary>
     /// Enters the lock only if it exists and reports whether it did, so the caller must call ckc
@@ -1283,9 +1283,9 @@ internal partial class Module1
     internal static bool ckb()
     {
         bool d = false;
-        if (cjw())
+        if (HasStoredObject())
         {
-            cjz();
+            EnterStoredLock();
             d = true;
         }
         return d;
@@ -1299,9 +1299,9 @@ internal partial class Module1
     internal static bool ckc()
     {
         bool d = false;
-        if (cjw())
+        if (HasStoredObject())
         {
-            cka();
+            ExitStoredLock();
             d = true;
         }
         return d;
@@ -1311,13 +1311,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ckd()
     {
-        cjx();
-        return cjw();
+        AcquireStoredObject();
+        return HasStoredObject();
     }
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void cke()
     {
-        cjy();
+        ReleaseStoredObject();
     }
 }

@@ -23,17 +23,17 @@ internal partial class Module1
     }
 
     // The C++ runtime's lock object, held through a GCHandle in awf.
-    internal static unsafe void cjt(object value)
+    internal static unsafe void StoreLockObject(object value)
     {
         awf = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static unsafe object cju()
+    internal static unsafe object GetLockObject()
     {
         return awf == null ? null : GCHandle.FromIntPtr(new IntPtr(awf)).Target;
     }
 
-    internal static unsafe void cjv()
+    internal static unsafe void FreeLockObject()
     {
         GCHandle.FromIntPtr(new IntPtr(awf)).Free();
         awf = null;
