@@ -20,9 +20,9 @@ public class Atom : ChemScriptBase {
       /// <summary> No radical </summary>
       NONE = 0,
       /// <summary> Singlet radical</summary>
-      SINGLET = 2,
+      SINGLET = 1,
       /// <summary> Doublet radical</summary>
-      DOUBLET = 1,
+      DOUBLET = 2,
       /// <summary> Triplet radical</summary>
       TRIPLET = 3
   };
@@ -77,7 +77,7 @@ public class Atom : ChemScriptBase {
   public Atom.RadicalCodeEnum RadicalCode {
     set { 
       // The enum is sent as its underlying int, so the native side gets the codes as declared:
-      // NONE 0, DOUBLET 1, SINGLET 2, TRIPLET 3.
+      // NONE 0, SINGLET 1, DOUBLET 2, TRIPLET 3.
       ChemScriptPINVOKE.Atom_RadicalCode_set(swigCPtr, (int)value);
       if (ChemScriptPINVOKE.SWIGPendingException.Pending) throw ChemScriptPINVOKE.SWIGPendingException.Retrieve();
     } 
