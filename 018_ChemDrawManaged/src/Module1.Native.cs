@@ -46,9 +46,9 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
     internal static extern unsafe void SetCopyMoveMode(MonomerLibraryViewerDialogPresenter* presenter, MonomerLibraryViewerDialogPresenter.CopyMode mode);
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe void DisposeMonomerLibraryViewerPresenter(MonomerLibraryViewerDialogPresenter* presenter);
+    internal static extern unsafe void CopyOrMoveSelectedMonomer(MonomerLibraryViewerDialogPresenter* presenter);
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]
-    internal static extern unsafe void DisposeMonomerLibraryViewer(MonomerLibraryViewerDialogPresenter* presenter);
+    internal static extern unsafe void DeprecateOrActivateSelectedMonomer(MonomerLibraryViewerDialogPresenter* presenter);
     [SuppressUnmanagedCodeSecurity, DllImport(NativeHalf, CharSet = CharSet.Unicode)]
     internal static extern unsafe void SetMonomerFilter(MonomerLibraryViewerDialogPresenter* presenter, string polymerType, string monomerNamespace, string text, [MarshalAs(UnmanagedType.U1)] bool showDeprecated);
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport(NativeHalf)]

@@ -429,7 +429,7 @@ namespace ChemDrawManaged
 
         private unsafe void copyOrMoveMonomerButton_Click(object sender, EventArgs e)
         {
-            Module1.DisposeMonomerLibraryViewerPresenter(m_presenter);
+            Module1.CopyOrMoveSelectedMonomer(m_presenter);
             GC.KeepAlive(this);
         }
 
@@ -449,7 +449,7 @@ namespace ChemDrawManaged
 
         private unsafe void deprecateActivateButton_Click(object sender, EventArgs e)
         {
-            Module1.DisposeMonomerLibraryViewer(m_presenter);
+            Module1.DeprecateOrActivateSelectedMonomer(m_presenter);
             GC.KeepAlive(this);
         }
 
